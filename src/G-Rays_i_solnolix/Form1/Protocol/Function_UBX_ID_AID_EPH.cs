@@ -1,0 +1,9 @@
+namespace G_Rays_I_solnolix
+{
+    public partial class Form1
+    {
+        private void function_UBX_ID_AID_EPH(TYPE_UBX St_InputUBX)
+        {
+        }
+    }
+}

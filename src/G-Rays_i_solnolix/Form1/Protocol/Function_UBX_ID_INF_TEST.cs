@@ -1,0 +1,10 @@
+namespace G_Rays_I_solnolix
+{
+    public partial class Form1
+    {
+        private void function_UBX_ID_INF_TEST(TYPE_UBX St_InputUBX)
+        {
+            return;
+        }
+    }
+}
