@@ -2,15 +2,18 @@ using System;
 using System.Windows.Forms;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.IO;
-using SYSTEM;//SIS RTCM TIMER用
 
 namespace G_Rays_I_solnolix
 {
     public partial class Form1 : Form
     {
+        public Form1()
+        {
+            InitializeComponent();
+        }
+
         #region public Variable
         string strLanguage = "Eng";
-        delegate void HandleInterfaceUpdateDelegate(string text);
         HandleInterfaceUpdateDelegate interfaceUpdateHandler;
         public string strNMEAData;
         public string strUBXAckRx;
@@ -126,6 +129,35 @@ namespace G_Rays_I_solnolix
 		public const byte UBX_ID_UPD_EXEC = 0x03;
 		public const byte UBX_ID_UPD_MEMCPY = 0x04;
 		public const byte UBX_ID_UPD_UPLOAD = 0x02;
+		enum EUBX_ID_AID : byte
+		{
+			EUBX_ID_AID_ALM = UBX_ID_AID_ALM,
+			EUBX_ID_AID_DATA = UBX_ID_AID_DATA,
+			EUBX_ID_AID_EPH = UBX_ID_AID_EPH,
+			EUBX_ID_AID_HUI = UBX_ID_AID_HUI,
+			EUBX_ID_AID_INI = UBX_ID_AID_INI,
+			EUBX_ID_AID_REQ = UBX_ID_AID_REQ
+		}
+		enum EUBX_ID_MON : byte
+		{
+			EUBX_ID_MON_EXCEPT = UBX_ID_MON_EXCEPT,
+			EUBX_ID_MON_HW = UBX_ID_MON_HW,
+			EUBX_ID_MON_IO = UBX_ID_MON_IO,
+			EUBX_ID_MON_IPC = UBX_ID_MON_IPC,
+			EUBX_ID_MON_MSGPP = UBX_ID_MON_MSGPP,
+			EUBX_ID_MON_RXBUF = UBX_ID_MON_RXBUF,
+			EUBX_ID_MON_SCHD = UBX_ID_MON_SCHD,
+			EUBX_ID_MON_TXBUF = UBX_ID_MON_TXBUF,
+			EUBX_ID_MON_USB = UBX_ID_MON_USB,
+			EUBX_ID_MON_VER = UBX_ID_MON_VER
+		}
+		enum EUBX_ID_UPD : byte
+		{
+			EUBX_ID_UPD_DOWNL = UBX_ID_UPD_DOWNL,
+			EUBX_ID_UPD_EXEC = UBX_ID_UPD_EXEC,
+			EUBX_ID_UPD_MEMCPY = UBX_ID_UPD_MEMCPY,
+			EUBX_ID_UPD_UPLOAD = UBX_ID_UPD_UPLOAD
+		}
 		#endregion
 		#region [no Build Waring]
 		Boolean Fg_textBox_ClassCode;
