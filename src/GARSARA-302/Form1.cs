@@ -512,6 +512,37 @@ namespace G_Rays_I_solnolix
 
 
 
+		private void button1_ConfigPortSetting_Click(object sender, System.EventArgs e)
+		{
+			PortSettingConverter Converter = new PortSettingConverter();
+			TYPE_UBX TX_MSG = new TYPE_UBX();
+			int u32BaudRate = Converter.TextToInt(this.comboBox3_PS_BaudRate.Text);
+			short u16InProtoMask = Converter.CharToShort(this.comboBox_PS_ProtocloIn.Text[0]);
+			short u16OutProtoMask = Converter.CharToShort(this.comboBox2_PS_ProtocolOut.Text[0]);
+
+			TX_MSG.pPayload = (byte[])Array.CreateInstance(typeof(byte), 20);
+
+			TX_MSG.B_0xB5 = 0x0B5;
+			TX_MSG.B_0x62 = 0x62;
+			TX_MSG.B_MessageClass = 0x06;
+			TX_MSG.B_MessageID = 0x00;
+			TX_MSG.u16Lenth = 20;
+			TX_MSG.pPayload[0] = Converter.CharNagetive0x30((byte)this.comboBox1_PS_Target.Text[0]);
+			TX_MSG.pPayload[4] = 0xD0;	//8N1
+			TX_MSG.pPayload[5] = 0x08;
+			TX_MSG.pPayload[8] = (byte)(u32BaudRate & 0x000000ff);
+			TX_MSG.pPayload[9] = (byte)((u32BaudRate >> 8) & 0x000000ff);
+			TX_MSG.pPayload[10] = (byte)((u32BaudRate >> 16) & 0x000000ff);
+			TX_MSG.pPayload[11] = (byte)((u32BaudRate >> 24) & 0x000000ff);
+			TX_MSG.pPayload[12] = (byte)u16InProtoMask;
+			TX_MSG.pPayload[14] = (byte)u16OutProtoMask;
+			if(this.checkBox1＿PS_AutoBaudRate.Checked)
+				TX_MSG.pPayload[16] = 0x01;
+
+			Send_UBX_CMD(TX_MSG.B_0xB5,TX_MSG.B_0x62,TX_MSG.B_MessageClass, TX_MSG.B_MessageID,TX_MSG.u16Lenth,TX_MSG.pPayload,out TX_MSG.CK_A, out TX_MSG.CK_B);
+			this.SaveToolStripMenuItem.Enabled = true;
+		}
+
 		private void button6_Reset_Click(object sender, System.EventArgs e)
 		{
 			TYPE_UBX TX_MSG = new TYPE_UBX();

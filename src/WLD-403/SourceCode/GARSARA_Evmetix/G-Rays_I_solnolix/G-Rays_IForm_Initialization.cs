@@ -9,6 +9,28 @@ namespace G_Rays_I_solnolix
     public partial class Form1 : Form
     {
         /// <summary>
+        /// Program initialization: path, ports, language and the values kept in the registry
+        /// </summary>
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            AppPath = Application.StartupPath + "\\";
+            comboBox_PgaeSelectComport.Items.AddRange(System.IO.Ports.SerialPort.GetPortNames());
+            interfaceUpdateHandler = new HandleInterfaceUpdateDelegate(UpdateUBXInterface);
+            Fg_NAV5SettingOk = true;
+            Fg_NAVX5SettingOk = true;
+            comboBox_Language.SelectedIndex = 0;
+
+            string myftpkeypath = @"HKEY_LOCAL_MACHINE\SOFTWARE\Evmetix\solnolix\GARSARA-302";
+            if (Microsoft.Win32.Registry.GetValue(myftpkeypath, "COM", null) != null)
+            {
+                comboBox_PgaeSelectComport.Text = (string)Microsoft.Win32.Registry.GetValue(myftpkeypath, "COM", "");
+                comboBox_PgaeSelectBR.Text = (string)Microsoft.Win32.Registry.GetValue(myftpkeypath, "BaudRate", "");
+                comboBox_Language.SelectedItem = (string)Microsoft.Win32.Registry.GetValue(myftpkeypath, "Language", "");
+                textBox_EditConfigFilePath.Text = (string)Microsoft.Win32.Registry.GetValue(myftpkeypath, "File Path", "");
+            }
+        }
+
+        /// <summary>
         /// Polling Function
         /// </summary>
         private void tabControl1_PageConrtorAll_SelectedIndexChanged(object sender, EventArgs e)
@@ -413,6 +435,23 @@ namespace G_Rays_I_solnolix
                          InputUBX.B_MessageClass, InputUBX.B_MessageID,
                          InputUBX.u16Lenth, InputUBX.pPayload,
                          out InputUBX.CK_A, out InputUBX.CK_B);
+        }
+        /// <summary>
+        /// Send the ASCII command as a line
+        /// </summary>
+        private void button_SendAsciiCommand_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (serialPort1.IsOpen)
+                {
+                    serialPort1.WriteLine(textBox_SendAsciiCommand.Text);
+                }
+            }
+            catch
+            {
+
+            }
         }
         /// <summary>
         /// Save to flash
