@@ -1,0 +1,112 @@
+using System.IO.Ports;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace GARSARA302.Tests
+{
+    public class WindowTests
+    {
+        [Fact]
+        public void J1_StartOpensTheTabsInEnglishWithHiddenPartsHidden()
+        {
+            using (Bench bench = new Bench(connect: false))
+            {
+                TabControl tabs = bench.Get<TabControl>("tabControl1_PageConrtorAll");
+                Assert.Equal(new[] { "Connect", "GPS Output Configuration", "Update Rate", "Reset", "Batch Configuration", "SBAS", "Navigation Configuration", "Language" },
+                    tabs.TabPages.Cast<TabPage>().Select(p => p.Text));
+                Assert.Equal("English", bench.Get<ComboBox>("comboBox_Language").Text);
+                Assert.False(bench.Get<Control>("textBox5_EditMeasurementPeriod").Visible);
+                Assert.False(bench.Get<Control>("button1_ConfigPortSetting").Enabled);
+                Assert.False(bench.Get<ToolStripMenuItem>("SaveToolStripMenuItem").Enabled);
+            }
+        }
+
+        [Fact]
+        public void J2_ConnectThenDisconnect()
+        {
+            using (Bench bench = new Bench())
+            {
+                Button button = bench.Get<Button>("button_Connector");
+                Assert.Equal("Disconnect", button.Text);
+                bench.Click("button_Connector");
+                Assert.False(bench.Get<SerialPort>("serialPort1").IsOpen);
+                Assert.Equal("Connect", button.Text);
+            }
+        }
+
+        [Fact]
+        public void J2_APortThatCannotOpenGivesAMessageAndStaysClosed()
+        {
+            using (Bench bench = new Bench(connect: false))
+            {
+                bench.Get<ComboBox>("comboBox_PgaeSelectComport").Text = "/tmp/no-such-port";
+                bench.Click("button_Connector");
+                Bench.Until(() => bench.Messages.Count == 1);
+                Assert.Equal("Comport error!!", bench.Messages[0]);
+                Assert.False(bench.Get<SerialPort>("serialPort1").IsOpen);
+                Assert.Equal("Connect", bench.Get<Button>("button_Connector").Text);
+            }
+        }
+
+        [Fact]
+        public void J3_SelectingATabReadsTheReceiversSettingsBack()
+        {
+            using (Bench bench = new Bench())
+            {
+                bench.SelectTab("UpdateRate");
+                Assert.Equal("B5 62 06 08 00 00 0E 30", bench.Next("UBX B5 62 06 08").Substring(4));
+                Bench.Until(() => bench.Get<TextBox>("textBox_EditLEDDimLength").Text == "100");
+                Assert.Equal("1000", bench.Get<TextBox>("textBox_EditLEDperiod").Text);
+                Assert.Equal("1", bench.Get<ComboBox>("comboBox4_BasicUpdateRate").Text);
+
+                bench.SelectTab("SBAS");
+                Bench.Until(() => bench.Get<ComboBox>("comboBox1＿SearchCH").Text == "3");
+                Assert.True(bench.Get<CheckBox>("checkBox2_Service2").Checked);
+                Assert.False(bench.Get<CheckBox>("checkBox3_Service3").Checked);
+
+                bench.SelectTab("NAV2Configuration");
+                Bench.Until(() => bench.Get<TextBox>("textBox_PDOPMask").Text == "25.0");
+                Assert.Equal("7", bench.Get<TextBox>("textBox_InitialCNO").Text);
+                Assert.Equal("300", bench.Get<TextBox>("textBox_TAccurancyMask").Text);
+            }
+        }
+
+        [Fact]
+        public void J16_LanguageSwitchesEveryText()
+        {
+            using (Bench bench = new Bench(connect: false))
+            {
+                ComboBox language = bench.Get<ComboBox>("comboBox_Language");
+                language.SelectedItem = "Chinese GB";
+                Assert.Equal("联机", bench.Get<TabPage>("Connector").Text);
+                Assert.Equal("开启联机", bench.Get<Button>("button_Connector").Text);
+                language.SelectedItem = "Chinese BIG5";
+                Assert.Equal("連線", bench.Get<TabPage>("Connector").Text);
+                Assert.Equal("7 - 飛機 < 2g", bench.Get<ComboBox>("comboBox_DynamicPlatform").Items[7]);
+                language.SelectedItem = "English";
+                Assert.Equal("Connect", bench.Get<TabPage>("Connector").Text);
+            }
+        }
+
+        [Fact]
+        public void J18_PortBaudLanguageAndFileAreKeptAcrossRuns()
+        {
+            using (Bench bench = new Bench(connect: false))
+            {
+                bench.Get<ComboBox>("comboBox_PgaeSelectComport").Text = "/dev/ttyS7";
+                bench.Get<ComboBox>("comboBox_PgaeSelectBR").Text = "38400";
+                bench.Get<ComboBox>("comboBox_Language").SelectedItem = "Chinese GB";
+                bench.Get<TextBox>("textBox_EditConfigFilePath").Text = "/tmp/gps.txt";
+            }
+            using (Bench bench = new Bench(connect: false, keepRegistry: true))
+            {
+                Assert.Equal("/dev/ttyS7", bench.Get<ComboBox>("comboBox_PgaeSelectComport").Text);
+                Assert.Equal("38400", bench.Get<ComboBox>("comboBox_PgaeSelectBR").Text);
+                Assert.Equal("Chinese GB", bench.Get<ComboBox>("comboBox_Language").Text);
+                Assert.Equal("联机", bench.Get<TabPage>("Connector").Text);
+                Assert.Equal("/tmp/gps.txt", bench.Get<TextBox>("textBox_EditConfigFilePath").Text);
+            }
+        }
+    }
+}
