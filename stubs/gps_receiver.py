@@ -12,6 +12,7 @@ Usage: python3 stubs/gps_receiver.py /tmp/gps0
 import os
 import select
 import sys
+import time
 import tty
 
 KEY_LENGTH = {0x00: 1, 0x02: 1, 0x19: 1, 0x01: 2}     # CFG-PRT, CFG-INF, CFG-TM2 by id; CFG-MSG by class, id
@@ -103,7 +104,9 @@ def main(path):
                 print('BADCHECKSUM', raw.hex(' ').upper(), flush=True)
                 continue
             print('UBX', raw.hex(' ').upper(), flush=True)
-            os.write(master, receiver.message(raw[2], raw[3], payload))
+            reply = receiver.message(raw[2], raw[3], payload)
+            time.sleep(len(reply) * 10 / 9600)     # the time the answer takes on a 9600 baud line
+            os.write(master, reply)
 
 
 if __name__ == '__main__':

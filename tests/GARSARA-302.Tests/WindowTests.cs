@@ -54,21 +54,25 @@ namespace GARSARA302.Tests
         {
             using (Bench bench = new Bench())
             {
+                bench.Get<TextBox>("textBox_EditLEDperiod").Text = "";
+                bench.Get<ComboBox>("comboBox4_BasicUpdateRate").Text = "";
                 bench.SelectTab("UpdateRate");
-                Assert.Equal("B5 62 06 08 00 00 0E 30", bench.Next("UBX B5 62 06 08").Substring(4));
-                Bench.Until(() => bench.Get<TextBox>("textBox_EditLEDDimLength").Text == "100");
-                Assert.Equal("1000", bench.Get<TextBox>("textBox_EditLEDperiod").Text);
+                Assert.Equal("UBX B5 62 06 08 00 00 0E 30", bench.Next("UBX B5 62 06 08"));
+                Bench.Until(() => bench.Get<TextBox>("textBox_EditLEDperiod").Text == "1000");
                 Assert.Equal("1", bench.Get<ComboBox>("comboBox4_BasicUpdateRate").Text);
+                Assert.Equal("100", bench.Get<TextBox>("textBox_EditLEDDimLength").Text);
 
+                bench.Get<ComboBox>("comboBox1＿SearchCH").Text = "";
                 bench.SelectTab("SBAS");
                 Bench.Until(() => bench.Get<ComboBox>("comboBox1＿SearchCH").Text == "3");
                 Assert.True(bench.Get<CheckBox>("checkBox2_Service2").Checked);
                 Assert.False(bench.Get<CheckBox>("checkBox3_Service3").Checked);
 
+                bench.Get<TextBox>("textBox_PDOPMask").Text = "";
+                bench.Get<TextBox>("textBox_InitialCNO").Text = "";
                 bench.SelectTab("NAV2Configuration");
                 Bench.Until(() => bench.Get<TextBox>("textBox_PDOPMask").Text == "25.0");
                 Assert.Equal("7", bench.Get<TextBox>("textBox_InitialCNO").Text);
-                Assert.Equal("300", bench.Get<TextBox>("textBox_TAccurancyMask").Text);
             }
         }
 

@@ -165,6 +165,8 @@ namespace G_Rays_I_solnolix
             base.Dispose(disposing);
         }
 
+
+
         #region Windows フォーム デザイナーで生成されたコード
 
         /// <summary>
@@ -334,7 +336,7 @@ namespace G_Rays_I_solnolix
             this.HelpToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
-            this.menuStrip1.Size = new System.Drawing.Size(560, 24);
+            this.menuStrip1.Size = new System.Drawing.Size(760, 24);
             this.menuStrip1.TabIndex = 0;
             // 
             // SaveToolStripMenuItem
@@ -381,7 +383,7 @@ namespace G_Rays_I_solnolix
             this.tabControl1_PageConrtorAll.Location = new System.Drawing.Point(0, 24);
             this.tabControl1_PageConrtorAll.Name = "tabControl1_PageConrtorAll";
             this.tabControl1_PageConrtorAll.SelectedIndex = 0;
-            this.tabControl1_PageConrtorAll.Size = new System.Drawing.Size(560, 392);
+            this.tabControl1_PageConrtorAll.Size = new System.Drawing.Size(760, 392);
             this.tabControl1_PageConrtorAll.TabIndex = 1;
             this.tabControl1_PageConrtorAll.SelectedIndexChanged += new System.EventHandler(this.tabControl1_PageConrtorAll_SelectedIndexChanged);
             // 
@@ -399,7 +401,7 @@ namespace G_Rays_I_solnolix
             this.Connector.Location = new System.Drawing.Point(4, 22);
             this.Connector.Name = "Connector";
             this.Connector.Padding = new System.Windows.Forms.Padding(3);
-            this.Connector.Size = new System.Drawing.Size(552, 366);
+            this.Connector.Size = new System.Drawing.Size(752, 366);
             this.Connector.TabIndex = 0;
             this.Connector.Text = "Connect";
             this.Connector.UseVisualStyleBackColor = true;
@@ -504,7 +506,7 @@ namespace G_Rays_I_solnolix
             this.GPSOutputConfiguration.Location = new System.Drawing.Point(4, 22);
             this.GPSOutputConfiguration.Name = "GPSOutputConfiguration";
             this.GPSOutputConfiguration.Padding = new System.Windows.Forms.Padding(3);
-            this.GPSOutputConfiguration.Size = new System.Drawing.Size(552, 366);
+            this.GPSOutputConfiguration.Size = new System.Drawing.Size(752, 366);
             this.GPSOutputConfiguration.TabIndex = 1;
             this.GPSOutputConfiguration.Text = "GPS Output Configuration";
             this.GPSOutputConfiguration.UseVisualStyleBackColor = true;
@@ -763,7 +765,7 @@ namespace G_Rays_I_solnolix
             this.UpdateRate.Location = new System.Drawing.Point(4, 22);
             this.UpdateRate.Name = "UpdateRate";
             this.UpdateRate.Padding = new System.Windows.Forms.Padding(3);
-            this.UpdateRate.Size = new System.Drawing.Size(552, 366);
+            this.UpdateRate.Size = new System.Drawing.Size(752, 366);
             this.UpdateRate.TabIndex = 2;
             this.UpdateRate.Text = "Update Rate";
             this.UpdateRate.UseVisualStyleBackColor = true;
@@ -904,7 +906,7 @@ namespace G_Rays_I_solnolix
             this.Reset.Location = new System.Drawing.Point(4, 22);
             this.Reset.Name = "Reset";
             this.Reset.Padding = new System.Windows.Forms.Padding(3);
-            this.Reset.Size = new System.Drawing.Size(552, 366);
+            this.Reset.Size = new System.Drawing.Size(752, 366);
             this.Reset.TabIndex = 3;
             this.Reset.Text = "Reset";
             this.Reset.UseVisualStyleBackColor = true;
@@ -963,7 +965,7 @@ namespace G_Rays_I_solnolix
             this.BatchConfiguration.Location = new System.Drawing.Point(4, 22);
             this.BatchConfiguration.Name = "BatchConfiguration";
             this.BatchConfiguration.Padding = new System.Windows.Forms.Padding(3);
-            this.BatchConfiguration.Size = new System.Drawing.Size(552, 366);
+            this.BatchConfiguration.Size = new System.Drawing.Size(752, 366);
             this.BatchConfiguration.TabIndex = 4;
             this.BatchConfiguration.Text = "Batch Configuration";
             this.BatchConfiguration.UseVisualStyleBackColor = true;
@@ -1049,7 +1051,7 @@ namespace G_Rays_I_solnolix
             this.SBAS.Location = new System.Drawing.Point(4, 22);
             this.SBAS.Name = "SBAS";
             this.SBAS.Padding = new System.Windows.Forms.Padding(3);
-            this.SBAS.Size = new System.Drawing.Size(552, 366);
+            this.SBAS.Size = new System.Drawing.Size(752, 366);
             this.SBAS.TabIndex = 5;
             this.SBAS.Text = "SBAS";
             this.SBAS.UseVisualStyleBackColor = true;
@@ -1241,7 +1243,7 @@ namespace G_Rays_I_solnolix
             this.NAV2Configuration.Location = new System.Drawing.Point(4, 22);
             this.NAV2Configuration.Name = "NAV2Configuration";
             this.NAV2Configuration.Padding = new System.Windows.Forms.Padding(3);
-            this.NAV2Configuration.Size = new System.Drawing.Size(552, 366);
+            this.NAV2Configuration.Size = new System.Drawing.Size(752, 366);
             this.NAV2Configuration.TabIndex = 6;
             this.NAV2Configuration.Text = "Navigation Configuration";
             this.NAV2Configuration.UseVisualStyleBackColor = true;
@@ -1579,7 +1581,7 @@ namespace G_Rays_I_solnolix
             this.language.Location = new System.Drawing.Point(4, 22);
             this.language.Name = "language";
             this.language.Padding = new System.Windows.Forms.Padding(3);
-            this.language.Size = new System.Drawing.Size(552, 366);
+            this.language.Size = new System.Drawing.Size(752, 366);
             this.language.TabIndex = 7;
             this.language.Text = "Language";
             this.language.UseVisualStyleBackColor = true;
@@ -1626,7 +1628,7 @@ namespace G_Rays_I_solnolix
             this.DirectCommand.Location = new System.Drawing.Point(4, 22);
             this.DirectCommand.Name = "DirectCommand";
             this.DirectCommand.Padding = new System.Windows.Forms.Padding(3);
-            this.DirectCommand.Size = new System.Drawing.Size(552, 366);
+            this.DirectCommand.Size = new System.Drawing.Size(752, 366);
             this.DirectCommand.TabIndex = 0;
             this.DirectCommand.Text = "Direct Command";
             this.DirectCommand.UseVisualStyleBackColor = true;
@@ -1763,7 +1765,7 @@ namespace G_Rays_I_solnolix
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(560, 416);
+            this.ClientSize = new System.Drawing.Size(760, 416);
             this.Controls.Add(this.tabControl1_PageConrtorAll);
             this.Controls.Add(this.menuStrip1);
             this.MainMenuStrip = this.menuStrip1;
