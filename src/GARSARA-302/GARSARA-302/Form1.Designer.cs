@@ -165,8 +165,6 @@ namespace G_Rays_I_solnolix
             base.Dispose(disposing);
         }
 
-
-
         #region Windows フォーム デザイナーで生成されたコード
 
         /// <summary>
