@@ -718,6 +718,12 @@ namespace G_Rays_I_solnolix
 
                 Fg_PollCommandForSaveConfig = true;
             }
+
+            //the ACK of a line of the configuration file lets the next line go
+            if (Fg_NotClearSerialPortBuf == true && u16PollCommandForSaveConfigIndex == 0 && StACK_MSG_For_CMP.u8MSG_Class == u8MSG_Class && StACK_MSG_For_CMP.u8MSG_ID == u8MSG_ID)
+            {
+                u16SendConfigurationToGPSCount++;
+            }
         }
         
         void function_UBX_ID_ACK_NAK(TYPE_UBX St_InputUBX)
