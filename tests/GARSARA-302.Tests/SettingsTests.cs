@@ -196,8 +196,9 @@ namespace GARSARA302.Tests
         {
             using (Bench bench = new Bench())
             {
+                bench.Get<TextBox>("textBox_PDOPMask").Text = "";
                 bench.SelectTab("NAV2Configuration");
-                Bench.Until(() => bench.Get<TextBox>("textBox_InitialCNO").Text == "7");
+                Bench.Until(() => bench.Get<TextBox>("textBox_PDOPMask").Text == "25.0");
                 bench.Get<ComboBox>("comboBox_DynamicPlatform").SelectedIndex = 4;
                 bench.Type("textBox_PDOPMask", "12.5");
                 bench.Type("textBox＿StaticHoldThreshold", "0.5");

@@ -13,7 +13,7 @@ namespace G_Rays_I_solnolix
         /// </summary>
         private void Form1_Load(object sender, EventArgs e)
         {
-            AppPath = Application.StartupPath + "\\";
+            AppPath = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('\\', '/') + "\\";
             comboBox_PgaeSelectComport.Items.AddRange(System.IO.Ports.SerialPort.GetPortNames());
             interfaceUpdateHandler = new HandleInterfaceUpdateDelegate(UpdateUBXInterface);
             Fg_NAV5SettingOk = true;
