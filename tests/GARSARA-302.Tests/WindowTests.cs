@@ -1,4 +1,7 @@
+using System;
 using System.IO.Ports;
+using System.Runtime.InteropServices;
+using System.Text;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -111,6 +114,36 @@ namespace GARSARA302.Tests
                 Assert.Equal("联机", bench.Get<TabPage>("Connector").Text);
                 Assert.Equal("/tmp/gps.txt", bench.Get<TextBox>("textBox_EditConfigFilePath").Text);
             }
+        }
+
+        [DllImport("libc")] static extern int openpty(out int master, out int slave, IntPtr name, IntPtr termios, IntPtr size);
+        [DllImport("libc")] static extern IntPtr ptsname(int fd);
+        [DllImport("libc")] static extern IntPtr write(int fd, byte[] bytes, IntPtr count);
+        [DllImport("libc")] static extern int close(int fd);
+
+        [Fact]
+        public void ReceiveRoutine_JoinsFramesSplitOverReadsAndKeepsTheTextBetween()
+        {
+            int master, slave;
+            Assert.Equal(0, openpty(out master, out slave, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero));
+            using (Bench bench = new Bench(connect: false))
+            {
+                Action<string> send = hex => { byte[] b = hex.Split(' ').Select(h => Convert.ToByte(h, 16)).ToArray(); write(master, b, (IntPtr)b.Length); Bench.Pump(200); };
+                bench.Get<ComboBox>("comboBox_PgaeSelectComport").Text = Marshal.PtrToStringAnsi(ptsname(master));
+                bench.Click("button_Connector");
+                Assert.True(bench.Get<SerialPort>("serialPort1").IsOpen);
+                send(BitConverter.ToString(Encoding.ASCII.GetBytes("$GPTXT,01*00\r\n")).Replace('-', ' ') + " B5 62 06 07 14 00 C0 C6 2D 00 40");
+                Assert.Equal("$GPTXT,01*00\r\n", bench.Get<string>("strNMEAData"));
+                Assert.Equal("2000", bench.Get<TextBox>("textBox_EditLEDperiod").Text);
+                send("0D 03 00 01 00 00 00 32 00 34 03 00 00 00 00 8E 95 B5 62 06 08 06 00 C8 00 01 00 00 00 DD 68");
+                Assert.Equal("3000", bench.Get<TextBox>("textBox_EditLEDperiod").Text);
+                Assert.Equal("200", bench.Get<TextBox>("textBox_EditLEDDimLength").Text);
+                Assert.Equal("200", bench.Get<TextBox>("textBox5_EditMeasurementPeriod").Text);
+                send("B5 62 06 08 06 00 F4 01 01 00 00 00 0A 76");
+                Assert.Equal("200", bench.Get<TextBox>("textBox5_EditMeasurementPeriod").Text);
+            }
+            close(master);
+            close(slave);
         }
     }
 }
