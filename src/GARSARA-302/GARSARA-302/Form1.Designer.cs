@@ -1059,16 +1059,16 @@ namespace G_Rays_I_solnolix
             this.label_SBAS.AutoSize = true;
             this.label_SBAS.Location = new System.Drawing.Point(20, 16);
             this.label_SBAS.Name = "label_SBAS";
-            this.label_SBAS.Size = new System.Drawing.Size(28, 13);
+            this.label_SBAS.Size = new System.Drawing.Size(150, 13);
             this.label_SBAS.TabIndex = 0;
             this.label_SBAS.Text = "SBAS";
             // 
             // radioButton1_SBASDisable
             // 
             this.radioButton1_SBASDisable.AutoSize = true;
-            this.radioButton1_SBASDisable.Location = new System.Drawing.Point(120, 14);
+            this.radioButton1_SBASDisable.Location = new System.Drawing.Point(200, 14);
             this.radioButton1_SBASDisable.Name = "radioButton1_SBASDisable";
-            this.radioButton1_SBASDisable.Size = new System.Drawing.Size(120, 17);
+            this.radioButton1_SBASDisable.Size = new System.Drawing.Size(80, 17);
             this.radioButton1_SBASDisable.TabIndex = 1;
             this.radioButton1_SBASDisable.Text = "Disable";
             this.radioButton1_SBASDisable.UseVisualStyleBackColor = true;
@@ -1077,9 +1077,9 @@ namespace G_Rays_I_solnolix
             // 
             this.radioButton2_SBASEnable.AutoSize = true;
             this.radioButton2_SBASEnable.Checked = true;
-            this.radioButton2_SBASEnable.Location = new System.Drawing.Point(220, 14);
+            this.radioButton2_SBASEnable.Location = new System.Drawing.Point(300, 14);
             this.radioButton2_SBASEnable.Name = "radioButton2_SBASEnable";
-            this.radioButton2_SBASEnable.Size = new System.Drawing.Size(120, 17);
+            this.radioButton2_SBASEnable.Size = new System.Drawing.Size(80, 17);
             this.radioButton2_SBASEnable.TabIndex = 2;
             this.radioButton2_SBASEnable.TabStop = true;
             this.radioButton2_SBASEnable.Text = "Enable";
