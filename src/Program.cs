@@ -236,7 +236,7 @@ namespace G_Rays_I_solnolix
                 else
                 {
                     this.textBox＿StaticHoldThreshold.BackColor = System.Drawing.Color.White;
-                    Fg_NAV5SettingOk = true;
+                    NavigationSettingCheck();
                 }
             }
             catch
@@ -273,7 +273,7 @@ namespace G_Rays_I_solnolix
                 else
                 {
                     this.textBox_MinSVs.BackColor = System.Drawing.Color.White;
-                    Fg_NAVX5SettingOk = true;
+                    NavigationSettingCheck();
                 }
             }
             catch //catch exception
@@ -313,7 +313,7 @@ namespace G_Rays_I_solnolix
                 else
                 {
                     this.textBox_MaxSVs.BackColor = System.Drawing.Color.White;
-                    Fg_NAVX5SettingOk = true;
+                    NavigationSettingCheck();
                 }
             }
             catch
@@ -343,8 +343,17 @@ namespace G_Rays_I_solnolix
         //----
         private void textBox_InitialCNO_KeyUp(object sender, KeyEventArgs e)
         {
-
-
+            byte InitialCNO;
+            this.textBox_InitialCNO.BackColor = Byte.TryParse(textBox_InitialCNO.Text, out InitialCNO) ? System.Drawing.Color.White : System.Drawing.Color.Red;
+            NavigationSettingCheck();
+        }
+        /// <summary>
+        /// NAV5 and NAVX5 settings are OK only while none of their boxes is red
+        /// </summary>
+        private void NavigationSettingCheck()
+        {
+            Fg_NAV5SettingOk = Array.TrueForAll(new TextBox[] { textBox＿StaticHoldThreshold, textBox_MinSVElevation, textBox_DRTimeout, textBox_PDOPMask, textBox_TDOPMask, textBox_PAccurancyMask, textBox_TAccurancyMask, textBox_Fixed }, box => box.BackColor != System.Drawing.Color.Red);
+            Fg_NAVX5SettingOk = Array.TrueForAll(new TextBox[] { textBox_MinSVs, textBox_MaxSVs, textBox_InitialCNO }, box => box.BackColor != System.Drawing.Color.Red);
         }
         //------------------------
         private void textBox_MinCNO_KeyUp(object sender, KeyEventArgs e)
@@ -372,7 +381,7 @@ namespace G_Rays_I_solnolix
                 else
                 {
                     this.textBox_MinSVElevation.BackColor = System.Drawing.Color.White;
-                    Fg_NAV5SettingOk = true;
+                    NavigationSettingCheck();
                 }
             }
             catch
@@ -398,7 +407,7 @@ namespace G_Rays_I_solnolix
                 else
                 {
                     this.textBox_DRTimeout.BackColor = System.Drawing.Color.White;
-                    Fg_NAV5SettingOk = true;
+                    NavigationSettingCheck();
                 }
             }
             catch
@@ -422,7 +431,7 @@ namespace G_Rays_I_solnolix
                 else
                 {
                     this.textBox_PDOPMask.BackColor = System.Drawing.Color.White;
-                    Fg_NAV5SettingOk = true;
+                    NavigationSettingCheck();
                 }
             }
             catch
@@ -445,7 +454,7 @@ namespace G_Rays_I_solnolix
                 else
                 {
                     this.textBox_TDOPMask.BackColor = System.Drawing.Color.White;
-                    Fg_NAV5SettingOk = true;
+                    NavigationSettingCheck();
                 }
             }
             catch
@@ -468,7 +477,7 @@ namespace G_Rays_I_solnolix
                 else
                 {
                     this.textBox_PAccurancyMask.BackColor = System.Drawing.Color.White;
-                    Fg_NAV5SettingOk = true;
+                    NavigationSettingCheck();
                 }
             }
             catch
@@ -491,7 +500,7 @@ namespace G_Rays_I_solnolix
                 else
                 {
                     this.textBox_TAccurancyMask.BackColor = System.Drawing.Color.White;
-                    Fg_NAV5SettingOk = true;
+                    NavigationSettingCheck();
                 }
             }
             catch
@@ -521,7 +530,7 @@ namespace G_Rays_I_solnolix
                 else
                 {
                     this.textBox_Fixed.BackColor = System.Drawing.Color.White;
-                    Fg_NAV5SettingOk = true;
+                    NavigationSettingCheck();
                 }
             }
             catch

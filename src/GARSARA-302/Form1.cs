@@ -19,7 +19,8 @@ namespace G_Rays_I_solnolix
 			string strOutputPeriodGLL = OutputTimeIntervalT2.Text;
 			string strOutputPeriodGSA = OutputTimeIntervalT3.Text;
 
-			if(strOutputPeriodGGA.Length == 0 || strOutputPeriodGLL.Length == 0 )
+			byte b_CheckRate;
+			if(!byte.TryParse(strOutputPeriodGGA, out b_CheckRate) || !byte.TryParse(strOutputPeriodGLL, out b_CheckRate) || !byte.TryParse(strOutputPeriodGSA, out b_CheckRate))
 			{
 				 System.Windows.Forms.MessageBox.Show( "NMEA OutPut interval must enter", "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
 				return;
@@ -56,7 +57,8 @@ namespace G_Rays_I_solnolix
 					
 					b_TRateGGA = byte.Parse(OutputTimeIntervalT1.Text);
 
-					b_TRateGLL = byte.Parse(OutputTimeIntervalT2.Text);
+					if(OutputTimeIntervalT2.Visible)
+						b_TRateGLL = byte.Parse(OutputTimeIntervalT2.Text);
 					b_TRateGSA = byte.Parse(OutputTimeIntervalT3.Text);
 
 					TX_MSG.pPayload = (byte[])Array.CreateInstance(typeof(byte), 8);
@@ -65,7 +67,7 @@ namespace G_Rays_I_solnolix
 					TX_MSG.B_0x62 = 0x62;
 					TX_MSG.B_MessageClass = 0x06;
 					TX_MSG.B_MessageID = 0x01;
-					TX_MSG.u16Lenth = 0x06;
+					TX_MSG.u16Lenth = 0x08;
 					TX_MSG.pPayload[0] = NMEA_Class;
 					TX_MSG.pPayload[1] = NMEA_ID;
 					TX_MSG.pPayload[2] = b_i2CSlaveAddress;
@@ -260,8 +262,10 @@ namespace G_Rays_I_solnolix
 						case 4:
 							   measRate = 250;
 						       break;
-						case 5:
-							   measRate = 2000;
+						case 5:if(Fg_Rate0)		//0.5 HZ
+								   measRate = 2000;
+							     else
+								   measRate = 200;
 						       break;
 						default:
 					        System.Windows.Forms.MessageBox.Show( "Update Rate value Error",  "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning );
@@ -312,8 +316,7 @@ namespace G_Rays_I_solnolix
 			int l = 1000;
 			TYPE_UBX TX_MSG = new TYPE_UBX();
 			string s = textBox5_EditMeasurementPeriod.Text;
-			l = int.Parse(s);
-			if(l < 100 || l > 60000)
+			if(!int.TryParse(s, out l) || l < 100 || l > 60000)
 			{
 				 System.Windows.Forms.MessageBox.Show( "Measurement value error(100:60000)",  "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning );
 					this.textBox5_EditMeasurementPeriod.Text = "1000"; 
@@ -677,7 +680,7 @@ namespace G_Rays_I_solnolix
 				int temp = 0;
 				for(int ll = 0; ll < Index; ll++)
 				{
-					temp =temp + (1 << (Idx[ll] - 120));
+					temp =temp | (1 << (Idx[ll] - 120));
 				}
 				pPayload[0] = (byte)temp;
 				temp >>= 8;

@@ -20,7 +20,7 @@ namespace GARSARA302.Tests
                 bench.Get<ListBox>("listBox1_NMEASentence").SetSelected(0, true);
                 bench.Get<TextBox>("OutputTimeIntervalT1").Text = "2";
                 bench.Click("button2_ConfigNmeaRate");
-                Assert.Equal("UBX B5 62 06 01 06 00 F0 00 00 02 00 01 00 1C", bench.Next("UBX B5 62 06 01"));
+                Assert.Equal("UBX B5 62 06 01 08 00 F0 00 00 02 00 01 00 01 03 31", bench.Next("UBX B5 62 06 01"));
                 Assert.True(bench.Get<ToolStripMenuItem>("SaveToolStripMenuItem").Enabled);
             }
         }
@@ -35,8 +35,14 @@ namespace GARSARA302.Tests
                 bench.Get<ListBox>("listBox1_NMEASentence").SetSelected(1, true);
                 bench.Get<TextBox>("OutputTimeIntervalT1").Text = "";
                 bench.Click("button2_ConfigNmeaRate");
-                Bench.Until(() => bench.Messages.Count == 2);
-                Assert.Equal(new[] { "Please select Output sentence", "NMEA OutPut interval must enter" }, bench.Messages);
+                bench.Get<TextBox>("OutputTimeIntervalT1").Text = "1";
+                foreach (string interval in new[] { "", "x" })
+                {
+                    bench.Get<TextBox>("OutputTimeIntervalT3").Text = interval;
+                    bench.Click("button2_ConfigNmeaRate");
+                }
+                Bench.Until(() => bench.Messages.Count == 4);
+                Assert.Equal(new[] { "Please select Output sentence", "NMEA OutPut interval must enter", "NMEA OutPut interval must enter", "NMEA OutPut interval must enter" }, bench.Messages);
                 NothingSent(bench);
             }
         }
@@ -91,10 +97,13 @@ namespace GARSARA302.Tests
                     bench.Get<ComboBox>("comboBox4_BasicUpdateRate").Text = rate;
                     bench.Click("button_BasicUpdateRate");
                 }
-                bench.Get<TextBox>("textBox5_EditMeasurementPeriod").Text = "99";
-                bench.Click("button_MeasurementPeriod");
-                Bench.Until(() => bench.Messages.Count == 3);
-                Assert.Equal(new[] { "Update Rate value Error", "Update Rate value Error", "Measurement value error(100:60000)" }, bench.Messages);
+                foreach (string period in new[] { "99", "abc" })
+                {
+                    bench.Get<TextBox>("textBox5_EditMeasurementPeriod").Text = period;
+                    bench.Click("button_MeasurementPeriod");
+                }
+                Bench.Until(() => bench.Messages.Count == 4);
+                Assert.Equal(new[] { "Update Rate value Error", "Update Rate value Error", "Measurement value error(100:60000)", "Measurement value error(100:60000)" }, bench.Messages);
                 NothingSent(bench);
             }
         }
@@ -226,11 +235,16 @@ namespace GARSARA302.Tests
                 bench.Rest();
                 bench.Type("textBox_PDOPMask", "x");
                 Assert.Equal(System.Drawing.Color.Red, bench.Get<TextBox>("textBox_PDOPMask").BackColor);
+                bench.Type("textBox_TDOPMask", "10");
                 bench.Click("button_NAV5");
                 bench.Type("textBox_MaxSVs", "2");
                 Assert.Equal(System.Drawing.Color.Red, bench.Get<TextBox>("textBox_MaxSVs").BackColor);
                 bench.Click("button_NAVX5");
-                Bench.Until(() => bench.Messages.Count == 2);
+                bench.Type("textBox_MaxSVs", "12");
+                bench.Type("textBox_InitialCNO", "300");
+                Assert.Equal(System.Drawing.Color.Red, bench.Get<TextBox>("textBox_InitialCNO").BackColor);
+                bench.Click("button_NAVX5");
+                Bench.Until(() => bench.Messages.Count == 3);
                 Assert.All(bench.Messages, text => Assert.Equal("Setting Error！", text));
                 NothingSent(bench);
             }
