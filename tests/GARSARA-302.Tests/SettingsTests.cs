@@ -272,14 +272,28 @@ namespace GARSARA302.Tests
         }
 
         [Fact]
-        public void J15_APayloadThatIsNotHexTurnsRed()
+        public void J15_BadPayloadTurnsRedEmptyPreviewIsNotSentLongLengthsArePreviewed()
         {
             using (Bench bench = new Bench())
             {
+                bench.Rest();
+                bench.Click("button_SendMessage");
+                Bench.Until(() => bench.Messages.Count == 1);
+                Assert.Equal("Payload Error", bench.Messages[0]);
+                NothingSent(bench);
+
                 bench.Type("textBox_MemoryPayload", "E8 0G");
                 Assert.Equal(System.Drawing.Color.Red, bench.Get<TextBox>("textBox_MemoryPayload").BackColor);
                 bench.Type("textBox_MemoryPayload", "E803");
                 Assert.Equal(System.Drawing.Color.Red, bench.Get<TextBox>("textBox_MemoryPayload").BackColor);
+
+                bench.Type("textBox_ClassCode", "6");
+                bench.Type("textBox_IDCode", "8");
+                bench.Type("textBox_MemoryPayload", "E8 03");
+                bench.Type("textBox_PayloadLength", "300");
+                Assert.Equal(" 0x06 0x08 0x012C  0xE8 0x03", bench.Get<TextBox>("textBox_MemoryHEX").Text);
+                bench.Type("textBox_PayloadLength", "1000");
+                Assert.Equal(" 0x06 0x08 0x03E8  0xE8 0x03", bench.Get<TextBox>("textBox_MemoryHEX").Text);
             }
         }
     }

@@ -370,7 +370,7 @@ namespace G_Rays_I_solnolix
         /// </summary>
         private string StrToByte_3Char3(string str)
         {
-            byte Str_LenResult = byte.Parse(str);
+            UInt16 Str_LenResult = UInt16.Parse(str);
             return (str = " 0x" + String.Format("{0:X04}", Str_LenResult));
         }
         /// <summary>
@@ -378,7 +378,7 @@ namespace G_Rays_I_solnolix
         /// </summary>
         private string StrToByte_4Char4(string str)
         {
-            byte Str_LenResult = byte.Parse("0x30");
+            UInt16 Str_LenResult = UInt16.Parse(str);
             return (str = " 0x" + String.Format("{0:X04}", Str_LenResult));
         }
 
@@ -394,41 +394,50 @@ namespace G_Rays_I_solnolix
 
             string inputMessageHEX = textBox_MemoryHEX.Text;
 
-            int indexOfHEXCode = inputMessageHEX.IndexOf("x");
-            InputUBX.B_MessageClass = Convert.ToByte(inputMessageHEX.Substring(indexOfHEXCode + 1, 2), 16); 
-            inputMessageHEX = inputMessageHEX.Remove(0, indexOfHEXCode + 4);
-
-            indexOfHEXCode = inputMessageHEX.IndexOf("x");
-            InputUBX.B_MessageID = Convert.ToByte(inputMessageHEX.Substring(indexOfHEXCode + 1, 2), 16); 
-            inputMessageHEX = inputMessageHEX.Remove(0, indexOfHEXCode + 4);
-
-            indexOfHEXCode = inputMessageHEX.IndexOf("x");
-            UInt16 tempLenth = Convert.ToUInt16(inputMessageHEX.Substring(indexOfHEXCode + 1, 4), 16);
-            InputUBX.pPayload = new byte[tempLenth];
-            InputUBX.u16Lenth = (Int16)tempLenth;
-            inputMessageHEX = inputMessageHEX.Remove(0, indexOfHEXCode + 6);
-
-            for (int i = 0; i < InputUBX.pPayload.Length;i++)
+            try
             {
+                int indexOfHEXCode = inputMessageHEX.IndexOf("x");
+                InputUBX.B_MessageClass = Convert.ToByte(inputMessageHEX.Substring(indexOfHEXCode + 1, 2), 16); 
+                inputMessageHEX = inputMessageHEX.Remove(0, indexOfHEXCode + 4);
+
                 indexOfHEXCode = inputMessageHEX.IndexOf("x");
-                InputUBX.pPayload[i] = Convert.ToByte(inputMessageHEX.Substring(indexOfHEXCode + 1, 2), 16);
-                if (inputMessageHEX.Length > 5)
+                InputUBX.B_MessageID = Convert.ToByte(inputMessageHEX.Substring(indexOfHEXCode + 1, 2), 16); 
+                inputMessageHEX = inputMessageHEX.Remove(0, indexOfHEXCode + 4);
+
+                indexOfHEXCode = inputMessageHEX.IndexOf("x");
+                UInt16 tempLenth = Convert.ToUInt16(inputMessageHEX.Substring(indexOfHEXCode + 1, 4), 16);
+                InputUBX.pPayload = new byte[tempLenth];
+                InputUBX.u16Lenth = (Int16)tempLenth;
+                inputMessageHEX = inputMessageHEX.Remove(0, indexOfHEXCode + 6);
+
+                for (int i = 0; i < InputUBX.pPayload.Length;i++)
                 {
-                    inputMessageHEX = inputMessageHEX.Remove(0, indexOfHEXCode + 4);
-                }
-                else
-                {
-                    if (i + 1 != InputUBX.pPayload.Length)
+                    indexOfHEXCode = inputMessageHEX.IndexOf("x");
+                    InputUBX.pPayload[i] = Convert.ToByte(inputMessageHEX.Substring(indexOfHEXCode + 1, 2), 16);
+                    if (inputMessageHEX.Length > 5)
                     {
-                        MessageBox.Show("Payload Error", "Error",
-                                                       MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                        return;
+                        inputMessageHEX = inputMessageHEX.Remove(0, indexOfHEXCode + 4);
                     }
                     else
                     {
-                        i = InputUBX.pPayload.Length;
+                        if (i + 1 != InputUBX.pPayload.Length)
+                        {
+                            MessageBox.Show("Payload Error", "Error",
+                                                           MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            return;
+                        }
+                        else
+                        {
+                            i = InputUBX.pPayload.Length;
+                        }
                     }
                 }
+            }
+            catch
+            {
+                MessageBox.Show("Payload Error", "Error",
+                                               MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
             }
             
             Send_UBX_CMD(InputUBX.B_0xB5, InputUBX.B_0x62,
