@@ -724,7 +724,7 @@ namespace G_Rays_I_solnolix
                 System.Windows.Forms.MessageBox.Show("Comport error!!", "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                 return;
             }
-            if (N5ofPath.Length == 0)
+            if (N5ofPath.Length == 0 || !System.IO.File.Exists(N5ofPath))
             {
                 System.Windows.Forms.MessageBox.Show("Open file error!!", "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                 return;

@@ -778,7 +778,7 @@ namespace G_Rays_I_solnolix
 				return;
 			}
 
-			if(FileStreamtemp.Length == 0)
+			if(FileStreamtemp.Length == 0 || !System.IO.File.Exists(FileStreamtemp))
 			{
 				System.Windows.Forms.MessageBox.Show("Open file error!!", "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Stop);
 				return;
@@ -1072,6 +1072,7 @@ namespace G_Rays_I_solnolix
 					if(sw != null)
 						sw.Dispose();
 					Fg_NotClearSerialPortBuf = false;
+					System.Windows.Forms.MessageBox.Show("Open file error!!", "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Stop);
 					return;
 				}
 				this.button_ConfigByFile.Enabled = false;
@@ -1080,6 +1081,8 @@ namespace G_Rays_I_solnolix
 				this.button_ReverToDefault.Enabled = false;
 
 				u16PollCommandForSaveConfigIndex = 1;
+				u16ResendCmpareCount = 65535;
+				u16ResendTimeOutCount = 0;
 				this.progressBar_SaveConfig.Maximum = 78;
 				this.progressBar_SaveConfig.Value = 0;
 				this.progressBar_SaveConfig.Visible = true;

@@ -47,12 +47,24 @@ namespace GARSARA302.Tests
             {
                 bench.Get<TextBox>("textBox_EditConfigFilePath").Text = "";
                 bench.Click("button_ConfigByFile");
+                string shipped = bench.Get<string>("AppPath") + "GARSARA-302(USB)-2008_10_13_NAVX5.txt";
+                bench.Rest();
+                File.Move(shipped, shipped + ".away");
+                try
+                {
+                    bench.Click("button_ReverToDefault");
+                }
+                finally
+                {
+                    File.Move(shipped + ".away", shipped);
+                }
+                Assert.DoesNotContain(bench.Rest(), line => line.StartsWith("UBX"));
                 bench.Click("button_Connector");
                 bench.Click("button_ConfigByFile");
                 bench.Click("button_SaveGPSConfigurationToFile");
                 bench.Click("button_ReverToDefault");
-                Bench.Until(() => bench.Messages.Count == 4);
-                Assert.Equal(new[] { "Open file error!!", "Comport error!!", "Comport error!!", "Comport error!!" }, bench.Messages);
+                Bench.Until(() => bench.Messages.Count == 5);
+                Assert.Equal(new[] { "Open file error!!", "Open file error!!", "Comport error!!", "Comport error!!", "Comport error!!" }, bench.Messages);
             }
         }
 
@@ -86,6 +98,24 @@ namespace GARSARA302.Tests
                 Assert.Equal(53, bench.Rest().Count(line => line.StartsWith("UBX")));
                 bench.SelectTab("UpdateRate");
                 Bench.Until(() => bench.Get<ComboBox>("comboBox4_BasicUpdateRate").Text == "2");
+            }
+        }
+
+        [Fact]
+        public void J12_APollThatIsOnlyAcknowledgedTimesOutAndClosesTheFile()
+        {
+            using (Bench bench = new Bench())
+            {
+                bench.Freeze();
+                bench.FileAnswers.Enqueue(TempFile());
+                bench.Click("button_SaveGPSConfigurationToFile");
+                Bench.Until(() => !bench.Get<bool>("Fg_PollCommandForSaveConfig"));
+                for (int i = 0; i < 10; i++)
+                    bench.Receive(0x05, 0x01, 0x0A, 0x04);
+                Bench.Until(() => bench.Messages.Count == 1);
+                Assert.Equal("Save configuration time out", bench.Messages[0]);
+                Assert.Null(bench.Get<StreamWriter>("sw").BaseStream);
+                Assert.True(bench.Get<Button>("button_SaveGPSConfigurationToFile").Enabled);
             }
         }
 

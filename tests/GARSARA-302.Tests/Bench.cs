@@ -115,6 +115,22 @@ namespace GARSARA302.Tests
 
         public List<string> Lines() { lock (received) return received.ToList(); }
 
+        /// <summary>Stops the receiver stand-in: from now on it answers nothing.</summary>
+        public void Freeze() { Process.Start("kill", "-STOP " + receiver.Id).WaitForExit(); }
+
+        /// <summary>Hands the window one UBX frame as its receive routine does.</summary>
+        public void Receive(byte cls, byte id, params byte[] payload)
+        {
+            TYPE_UBX frame = new TYPE_UBX { B_0xB5 = 0xB5, B_0x62 = 0x62, B_MessageClass = cls, B_MessageID = id, u16Lenth = (short)payload.Length, pPayload = payload };
+            foreach (byte b in new byte[] { cls, id, (byte)payload.Length, (byte)(payload.Length >> 8) }.Concat(payload))
+            {
+                frame.CK_A += b;
+                frame.CK_B += frame.CK_A;
+            }
+            typeof(Form1).GetMethod("UpdateUBXInterface", Any).Invoke(Form, new object[] { "", frame });
+            Pump(100);
+        }
+
         public static void Pump(int ms)
         {
             Stopwatch clock = Stopwatch.StartNew();

@@ -9,9 +9,6 @@ namespace G_Rays_I_solnolix
     {
         private void PollCommandForSaveConfig()
         {
-            u16ResendCmpareCount = 65535;
-            u16ResendTimeOutCount = 0;
-
             if (u16ResendCmpareCount == u16PollCommandForSaveConfigIndex)
             {
                 u16ResendTimeOutCount++;
@@ -27,6 +24,14 @@ namespace G_Rays_I_solnolix
                     progressBar_SaveConfig.Value = 0;
 
                     FileStreamtimer.Enabled = false;
+
+                    button_ConfigByFile.Enabled = true;
+                    button_SaveGPSConfigurationToFile.Enabled = true;
+
+                    if (!Fg_IsWBT201)
+                    {
+                        button_ReverToDefault.Enabled = true;
+                    }
 
                     MessageBox.Show("Save configuration time out", "Time Out", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
