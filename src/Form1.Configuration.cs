@@ -771,20 +771,20 @@ namespace G_Rays_I_solnolix
 		private void button_ConfigByFile_Click(object sender, System.EventArgs e)
 		{
 			int Index = 0;
-			string FileStreamtemp = this.textBox_EditConfigFilePath.Text;
+			string ConfigFilePath = this.textBox_EditConfigFilePath.Text;
 			if(!this.serialPort1.IsOpen)
 			{
 				System.Windows.Forms.MessageBox.Show("Comport error!!", "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Stop);
 				return;
 			}
 
-			if(FileStreamtemp.Length == 0 || !System.IO.File.Exists(FileStreamtemp))
+			if(ConfigFilePath.Length == 0 || !System.IO.File.Exists(ConfigFilePath))
 			{
 				System.Windows.Forms.MessageBox.Show("Open file error!!", "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Stop);
 				return;
 			}
 
-			this.fs = new System.IO.FileStream(FileStreamtemp, System.IO.FileMode.Open);
+			this.fs = new System.IO.FileStream(ConfigFilePath, System.IO.FileMode.Open);
 
 			//Count the lines of the file.
 			for(int x =0;x<(int)this.fs.Length;x++)
@@ -808,7 +808,7 @@ namespace G_Rays_I_solnolix
 			u16SendConfigurationToGPSCount = 2;
 			this.FileStreamtimer.Enabled = true;
 
-			u8SendConfigurationToGPSChecdSum = 0;
+			u8SendConfigurationToGPSLineCount = 0;
 
 			if(this.serialPort1.IsOpen)
 			{
@@ -867,7 +867,7 @@ namespace G_Rays_I_solnolix
 					Fg_NotClearSerialPortBuf = false;
 					FileStreamtimer.Enabled = false;
 					System.Windows.Forms.MessageBox.Show("Send Fail", "Error");
-					this.u8SendConfigurationToGPSChecdSum = 0;
+					this.u8SendConfigurationToGPSLineCount = 0;
 					u16SendConfigurationToGPSCount = 0;
 					return;
 				}
@@ -877,9 +877,9 @@ namespace G_Rays_I_solnolix
 				strtemp = strtemp.Remove(count);
 				index = strtemp.LastIndexOf("-");
 				strtemp = strtemp.Remove(0, index + 1);
-				u8SendConfigurationToGPSChecdSum++;
+				u8SendConfigurationToGPSLineCount++;
 
-				Send_UBX_CMD_FROM_ASSCI(strtemp);
+				Send_UBX_CMD_FROM_ASCII(strtemp);
 				if(Fg_SendFileToGpsEnd == true)
 				{
 					button_ConfigByFile.Enabled = true;
@@ -895,11 +895,11 @@ namespace G_Rays_I_solnolix
 					Fg_NotClearSerialPortBuf = false;
 					FileStreamtimer.Enabled = false;
 				    u16SendConfigurationToGPSCount = 0;
-					if(u8SendConfigurationToGPSChecdSum == progressBar_SaveConfig.Maximum)
+					if(u8SendConfigurationToGPSLineCount == progressBar_SaveConfig.Maximum)
 						System.Windows.Forms.MessageBox.Show("Configuration sucessed", "Configuration Message");
 					else
 						System.Windows.Forms.MessageBox.Show("Send Fail！", "Configuration Message");
-					u8SendConfigurationToGPSChecdSum = 0;
+					u8SendConfigurationToGPSLineCount = 0;
 					if(checkBox1＿SaveToGPSInternal.Checked == true)
 					{
 						TYPE_UBX TX_MSG = new TYPE_UBX();
@@ -929,7 +929,7 @@ namespace G_Rays_I_solnolix
 
 		}
 
-		private void Send_UBX_CMD_FROM_ASSCI(string strcmd)
+		private void Send_UBX_CMD_FROM_ASCII(string strcmd)
 		{
 			string temp = strcmd;
 			if(temp.Contains("  ") || temp.Length <= 12)

@@ -20,13 +20,13 @@ namespace G_Rays_I_solnolix
             Fg_NAVX5SettingOk = true;
             comboBox_Language.SelectedIndex = 0;
 
-            string myftpkeypath = @"HKEY_LOCAL_MACHINE\SOFTWARE\Evmetix\solnolix\GARSARA-302";
-            if (Microsoft.Win32.Registry.GetValue(myftpkeypath, "COM", null) != null)
+            string MyKeyPath = @"HKEY_LOCAL_MACHINE\SOFTWARE\Evmetix\solnolix\GARSARA-302";
+            if (Microsoft.Win32.Registry.GetValue(MyKeyPath, "COM", null) != null)
             {
-                comboBox_PgaeSelectComport.Text = (string)Microsoft.Win32.Registry.GetValue(myftpkeypath, "COM", "");
-                comboBox_PgaeSelectBR.Text = (string)Microsoft.Win32.Registry.GetValue(myftpkeypath, "BaudRate", "");
-                comboBox_Language.SelectedItem = (string)Microsoft.Win32.Registry.GetValue(myftpkeypath, "Language", "");
-                textBox_EditConfigFilePath.Text = (string)Microsoft.Win32.Registry.GetValue(myftpkeypath, "File Path", "");
+                comboBox_PgaeSelectComport.Text = (string)Microsoft.Win32.Registry.GetValue(MyKeyPath, "COM", "");
+                comboBox_PgaeSelectBR.Text = (string)Microsoft.Win32.Registry.GetValue(MyKeyPath, "BaudRate", "");
+                comboBox_Language.SelectedItem = (string)Microsoft.Win32.Registry.GetValue(MyKeyPath, "Language", "");
+                textBox_EditConfigFilePath.Text = (string)Microsoft.Win32.Registry.GetValue(MyKeyPath, "File Path", "");
             }
         }
 
@@ -160,7 +160,7 @@ namespace G_Rays_I_solnolix
         /// </summary>
         private void textBox_PayloadLength_KeyUp(object sender, KeyEventArgs e)
         {
-            if (Is_StrHEX1(textBox_PayloadLength.Text) == true)
+            if (Is_StrDecimal(textBox_PayloadLength.Text) == true)
             {
                 textBox_PayloadLength.BackColor = System.Drawing.Color.White;
                 Fg_textBox_PayloadLength = true;
@@ -181,7 +181,7 @@ namespace G_Rays_I_solnolix
             Fg_textBox_MemoryPayload = false;
             string Str_PayloadResult = textBox_MemoryPayload.Text;
             float f = 1;
-            if (Is_StrHEX2(Str_PayloadResult) == false)
+            if (Is_StrHEXOrSpace(Str_PayloadResult) == false)
             {
                 textBox_MemoryPayload.BackColor = System.Drawing.Color.Red;
             }
@@ -224,7 +224,7 @@ namespace G_Rays_I_solnolix
         /// <summary>
         /// Decimal character
         /// </summary>
-        private bool Is_StrHEX1(string str)
+        private bool Is_StrDecimal(string str)
         {
             if (str.Length == 0)
                 return false;
@@ -239,7 +239,7 @@ namespace G_Rays_I_solnolix
         /// <summary>
         /// HEX character or space
         /// </summary>
-        private bool Is_StrHEX2(string str)
+        private bool Is_StrHEXOrSpace(string str)
         {
             if (str.Length == 0)
                 return false;
@@ -284,32 +284,32 @@ namespace G_Rays_I_solnolix
                 string Str_LenResult = textBox_PayloadLength.Text;
                 if (Str_LenResult.Length == 1)
                 {
-                    Str_LenResult = StrToByte_1Char1(Str_LenResult);
+                    Str_LenResult = StrToWord_1Char(Str_LenResult);
                 }
                 else if (Str_LenResult.Length == 2)
                 {
-                    Str_LenResult = StrToByte_2Char2(Str_LenResult);
+                    Str_LenResult = StrToWord_2Char(Str_LenResult);
                 }
                 else if (Str_LenResult.Length == 3)
                 {
-                    Str_LenResult = StrToByte_3Char3(Str_LenResult);
+                    Str_LenResult = StrToWord_3Char(Str_LenResult);
                 }
                 else if (Str_LenResult.Length == 4)
                 {
-                    Str_LenResult = StrToByte_4Char4(Str_LenResult);
+                    Str_LenResult = StrToWord_4Char(Str_LenResult);
                 }
 
 
                 byte[] bt = System.Text.Encoding.Default.GetBytes(Str_PayloadResult);
                 string strByteResult = " 0x" + (char)bt[0] + (char)bt[1];
-                int Fg_PayloadCount = 0;
+                int PayloadCount = 0;
                 for (int i = 2; i < bt.Length;i++ )
                 {
                     
                     if (bt[i] == ' ')
                     {
-                        Fg_PayloadCount++;
-                        if (Fg_PayloadCount == int.Parse(textBox_PayloadLength.Text))
+                        PayloadCount++;
+                        if (PayloadCount == int.Parse(textBox_PayloadLength.Text))
                         {
                             textBox_MemoryPayload.Text =
                                 textBox_MemoryPayload.Text.Remove(textBox_MemoryPayload.Text.Length - 1);
@@ -352,7 +352,7 @@ namespace G_Rays_I_solnolix
         /// <summary>
         /// String convert to 1 char HEX
         /// </summary>
-        private string StrToByte_1Char1(string str)
+        private string StrToWord_1Char(string str)
         {
             byte Str_LenResult = byte.Parse(str);
             return (str = " 0x" + String.Format("{0:X04}", Str_LenResult));
@@ -360,7 +360,7 @@ namespace G_Rays_I_solnolix
         /// <summary>
         /// String convert to 2 char HEX
         /// </summary>
-        private string StrToByte_2Char2(string str)
+        private string StrToWord_2Char(string str)
         {
             byte Str_LenResult = byte.Parse(str);
             return (str = " 0x" + String.Format("{0:X04}", Str_LenResult));
@@ -368,7 +368,7 @@ namespace G_Rays_I_solnolix
         /// <summary>
         /// String convert to 3 char HEX
         /// </summary>
-        private string StrToByte_3Char3(string str)
+        private string StrToWord_3Char(string str)
         {
             UInt16 Str_LenResult = UInt16.Parse(str);
             return (str = " 0x" + String.Format("{0:X04}", Str_LenResult));
@@ -376,7 +376,7 @@ namespace G_Rays_I_solnolix
         /// <summary>
         /// String convert to 4 char Hex
         /// </summary>
-        private string StrToByte_4Char4(string str)
+        private string StrToWord_4Char(string str)
         {
             UInt16 Str_LenResult = UInt16.Parse(str);
             return (str = " 0x" + String.Format("{0:X04}", Str_LenResult));
@@ -504,11 +504,11 @@ namespace G_Rays_I_solnolix
 
                 Microsoft.Win32.RegistryKey MyKey = Microsoft.Win32.Registry.LocalMachine;
                 MyKey.CreateSubKey(@"SOFTWARE\Evmetix\solnolix\GARSARA-302");
-                string myftpkeypath = @"HKEY_LOCAL_MACHINE\SOFTWARE\Evmetix\solnolix\GARSARA-302";
-                Microsoft.Win32.Registry.SetValue(myftpkeypath, "COM", comboBox_PgaeSelectComport.Text);
-                Microsoft.Win32.Registry.SetValue(myftpkeypath, "BaudRate", comboBox_PgaeSelectBR.Text);
-                Microsoft.Win32.Registry.SetValue(myftpkeypath, "Language", comboBox_Language.Text);
-                Microsoft.Win32.Registry.SetValue(myftpkeypath, "File Path", textBox_EditConfigFilePath.Text);
+                string MyKeyPath = @"HKEY_LOCAL_MACHINE\SOFTWARE\Evmetix\solnolix\GARSARA-302";
+                Microsoft.Win32.Registry.SetValue(MyKeyPath, "COM", comboBox_PgaeSelectComport.Text);
+                Microsoft.Win32.Registry.SetValue(MyKeyPath, "BaudRate", comboBox_PgaeSelectBR.Text);
+                Microsoft.Win32.Registry.SetValue(MyKeyPath, "Language", comboBox_Language.Text);
+                Microsoft.Win32.Registry.SetValue(MyKeyPath, "File Path", textBox_EditConfigFilePath.Text);
                 MyKey.Close();
             }
             catch

@@ -540,8 +540,8 @@ namespace G_Rays_I_solnolix
             
             short s16Lenth = (short)St_InputUBX.u16Lenth;
             
-            byte u8lenthLow = (byte)(s16Lenth >> 8);
-            byte u8lenthHigh = (byte)(s16Lenth & (0xFF));
+            byte u8lenthHigh = (byte)(s16Lenth >> 8);
+            byte u8lenthLow = (byte)(s16Lenth & (0xFF));
             
             u8CK_A += St_InputUBX.B_MessageClass;
             u8CK_B += u8CK_A;
@@ -549,10 +549,10 @@ namespace G_Rays_I_solnolix
             u8CK_A += St_InputUBX.B_MessageID;
             u8CK_B += u8CK_A;
             
-            u8CK_A += u8lenthHigh;
+            u8CK_A += u8lenthLow;
             u8CK_B += u8CK_A;
             
-            u8CK_A += u8lenthLow;
+            u8CK_A += u8lenthHigh;
             u8CK_B += u8CK_A;
             
             for( ushort i=0; i <  s16Lenth; i++)

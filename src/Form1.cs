@@ -34,7 +34,7 @@ namespace G_Rays_I_solnolix
 		TYPE_ACK_MSG     ACKED_MSG = new TYPE_ACK_MSG();
 		TYPE_ACK_MSG StACK_MSG_For_CMP = new TYPE_ACK_MSG();
 		Boolean Fg_SendFileToGpsEnd;
-		Byte u8SendConfigurationToGPSChecdSum;
+		Byte u8SendConfigurationToGPSLineCount;
 	     System.IO.StreamWriter sw;
 	     ushort u16PollCommandForSaveConfigIndex;
 	     Boolean Fg_PollCommandForSaveConfig;

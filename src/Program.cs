@@ -715,8 +715,8 @@ namespace G_Rays_I_solnolix
         private void button_ReverToDefault_Click(object sender, EventArgs e)
         {
             int linecount = 0;
-            string ConifguratioDataFilePath = AppPath + "GARSARA-302(USB)-2008_10_13_NAVX5.txt";
-            string N5ofPath = ConifguratioDataFilePath;
+            string ConfigurationDataFilePath = AppPath + "GARSARA-302(USB)-2008_10_13_NAVX5.txt";
+            string N5ofPath = ConfigurationDataFilePath;
 
             // Serial port and file path error checking 
             if (serialPort1.IsOpen == false)
@@ -769,7 +769,7 @@ namespace G_Rays_I_solnolix
             progressBar_SaveConfig.Value = 0;
             u16SendConfigurationToGPSCount = 2;
             FileStreamtimer.Enabled = true;
-            u8SendConfigurationToGPSChecdSum = 0;
+            u8SendConfigurationToGPSLineCount = 0;
 
             if (serialPort1.IsOpen)
             {

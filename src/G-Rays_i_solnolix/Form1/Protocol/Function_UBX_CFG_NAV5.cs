@@ -9,9 +9,9 @@ namespace G_Rays_I_solnolix
             UInt16 loop;
             byte DynamicModel;
             byte FixMode;
-            double DecimationFactor4Byte;
-            double DecimationFactor2Byte;
-            double DecimationFactor1Byte;
+            double FixedAltitude4Byte;
+            double PDOPMask2Byte;
+            double TDOPMask2Byte;
             Int32 AccurancyMask2Byte;
             Int32 TimeAccurancyMask2Byte;
             double StaticHoldThreshold;
@@ -38,25 +38,25 @@ namespace G_Rays_I_solnolix
             FixMode = St_InputUBX.pPayload[3];
             comboBox_FixMode.SelectedIndex = FixMode - 1;
 
-            DecimationFactor4Byte = St_InputUBX.pPayload[4];
-            DecimationFactor4Byte += St_InputUBX.pPayload[5] << 8;
-            DecimationFactor4Byte += St_InputUBX.pPayload[6] << 16;
-            DecimationFactor4Byte += St_InputUBX.pPayload[7] << 24;
-            DecimationFactor4Byte /= 100;
-            textBox_Fixed.Text = DecimationFactor4Byte.ToString( "f2" );
+            FixedAltitude4Byte = St_InputUBX.pPayload[4];
+            FixedAltitude4Byte += St_InputUBX.pPayload[5] << 8;
+            FixedAltitude4Byte += St_InputUBX.pPayload[6] << 16;
+            FixedAltitude4Byte += St_InputUBX.pPayload[7] << 24;
+            FixedAltitude4Byte /= 100;
+            textBox_Fixed.Text = FixedAltitude4Byte.ToString( "f2" );
 
             textBox_MinSVElevation.Text = St_InputUBX.pPayload[12].ToString();
             textBox_DRTimeout.Text = St_InputUBX.pPayload[13].ToString();
 
-            DecimationFactor2Byte = St_InputUBX.pPayload[14];
-            DecimationFactor2Byte += St_InputUBX.pPayload[15] << 8;
-            DecimationFactor2Byte /= 10;
-            textBox_PDOPMask.Text = DecimationFactor2Byte.ToString( "f1" );
+            PDOPMask2Byte = St_InputUBX.pPayload[14];
+            PDOPMask2Byte += St_InputUBX.pPayload[15] << 8;
+            PDOPMask2Byte /= 10;
+            textBox_PDOPMask.Text = PDOPMask2Byte.ToString( "f1" );
 
-            DecimationFactor1Byte = St_InputUBX.pPayload[16];
-            DecimationFactor1Byte += St_InputUBX.pPayload[17] << 8;
-            DecimationFactor1Byte /= 10;
-            textBox_TDOPMask.Text = DecimationFactor1Byte.ToString( "f1" );
+            TDOPMask2Byte = St_InputUBX.pPayload[16];
+            TDOPMask2Byte += St_InputUBX.pPayload[17] << 8;
+            TDOPMask2Byte /= 10;
+            textBox_TDOPMask.Text = TDOPMask2Byte.ToString( "f1" );
 
             AccurancyMask2Byte = St_InputUBX.pPayload[18];
             AccurancyMask2Byte += St_InputUBX.pPayload[19] << 8;

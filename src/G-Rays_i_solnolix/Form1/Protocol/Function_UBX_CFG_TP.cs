@@ -7,7 +7,7 @@ namespace G_Rays_I_solnolix
         private void function_UBX_ID_CFG_TP(TYPE_UBX St_InputUBX)
         {
             UInt16 loop;
-            int Hz;
+            int Time4Bytes;
 
             if ( u16PollCommandForSaveConfigIndex == 74 )
             {
@@ -28,27 +28,27 @@ namespace G_Rays_I_solnolix
 
             if ( St_InputUBX.u16Lenth == 20 )
             {
-                Hz = 0;
+                Time4Bytes = 0;
 
-                Hz = St_InputUBX.pPayload[0];
-                Hz |= St_InputUBX.pPayload[1] << 8;
-                Hz |= St_InputUBX.pPayload[2] << 16;
-                Hz |= St_InputUBX.pPayload[3] << 24;
-                if ( Hz > 1000 )
+                Time4Bytes = St_InputUBX.pPayload[0];
+                Time4Bytes |= St_InputUBX.pPayload[1] << 8;
+                Time4Bytes |= St_InputUBX.pPayload[2] << 16;
+                Time4Bytes |= St_InputUBX.pPayload[3] << 24;
+                if ( Time4Bytes > 1000 )
                 {
-                    Hz /= 1000;
-                    textBox_EditLEDperiod.Text = Hz.ToString();
+                    Time4Bytes /= 1000;
+                    textBox_EditLEDperiod.Text = Time4Bytes.ToString();
                 }
 
 
-                Hz = St_InputUBX.pPayload[4];
-                Hz |= St_InputUBX.pPayload[5] << 8;
-                Hz |= St_InputUBX.pPayload[6] << 16;
-                Hz |= St_InputUBX.pPayload[7] << 24;
-                if ( Hz > 1000 )
+                Time4Bytes = St_InputUBX.pPayload[4];
+                Time4Bytes |= St_InputUBX.pPayload[5] << 8;
+                Time4Bytes |= St_InputUBX.pPayload[6] << 16;
+                Time4Bytes |= St_InputUBX.pPayload[7] << 24;
+                if ( Time4Bytes > 1000 )
                 {
-                    Hz /= 1000;
-                    textBox_EditLEDDimLength.Text = Hz.ToString();
+                    Time4Bytes /= 1000;
+                    textBox_EditLEDDimLength.Text = Time4Bytes.ToString();
                 }
             }
 
