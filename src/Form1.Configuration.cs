@@ -61,7 +61,7 @@ namespace G_Rays_I_solnolix
 						b_TRateGLL = byte.Parse(OutputTimeIntervalT2.Text);
 					b_TRateGSA = byte.Parse(OutputTimeIntervalT3.Text);
 
-					TX_MSG.pPayload = (byte[])Array.CreateInstance(typeof(byte), 8);
+					TX_MSG.pPayload = new byte[8];
 					
 					TX_MSG.B_0xB5 = 0x0B5;
 					TX_MSG.B_0x62 = 0x62;
@@ -94,14 +94,10 @@ namespace G_Rays_I_solnolix
 
 			int lenth_temp = u16Lenth + 8;
 
-			Int16 pPayload_temp = u16Lenth;
-
-			Int16 u16lenth_temp = u16Lenth;
-			
 			byte ckA = 0,ckB = 0;
 			
-			byte msb = (byte)(u16lenth_temp>>8);
-			byte lsb = (byte)(u16lenth_temp&0x00ff);
+			byte msb = (byte)(u16Lenth>>8);
+			byte lsb = (byte)(u16Lenth&0x00ff);
 			
 			ckA = (byte)(ckA + B_MessageClass);
 			ckB = (byte)(ckB + ckA);
@@ -113,7 +109,7 @@ namespace G_Rays_I_solnolix
 			ckB = (byte)(ckB + ckA);
 			
 
-			for(Int16 x = 0;x < u16lenth_temp;x++)
+			for(Int16 x = 0;x < u16Lenth;x++)
 			{
 				ckA = (byte)(ckA + pPayload[x]);
 				ckB = (byte)(ckB + ckA);
@@ -131,16 +127,16 @@ namespace G_Rays_I_solnolix
 
 	
 			byte[] SendData_UBX;
-			SendData_UBX = (byte[])Array.CreateInstance(typeof(byte), lenth_temp);
+			SendData_UBX = new byte[lenth_temp];
 			
 			SendData_UBX[0] = B_0xB5;
 			SendData_UBX[1] = B_0x62;
 			SendData_UBX[2] = B_MessageClass;
 			SendData_UBX[3] = B_MessageID;
-			SendData_UBX[4] = (byte)(u16lenth_temp & 0x00ff);
-			SendData_UBX[5] = (byte)(u16lenth_temp >> 8);
+			SendData_UBX[4] = (byte)(u16Lenth & 0x00ff);
+			SendData_UBX[5] = (byte)(u16Lenth >> 8);
 
-			for (int i = 0; i < pPayload_temp; i++)
+			for (int i = 0; i < u16Lenth; i++)
 				SendData_UBX[i + 6] = pPayload[i];
 
             
@@ -292,7 +288,7 @@ namespace G_Rays_I_solnolix
 				return;
 			}
 
-			TX_MSG.pPayload = (byte[])Array.CreateInstance(typeof(byte), 6);
+			TX_MSG.pPayload = new byte[6];
 					
 			TX_MSG.B_0xB5 = 0x0B5;
 			TX_MSG.B_0x62 = 0x62;
@@ -327,7 +323,7 @@ namespace G_Rays_I_solnolix
 			Int16 measRate = 1;
 			Int16 navRate = 0;
 			Int16 timeRef = 0; 
-			TX_MSG.pPayload = (byte[])Array.CreateInstance(typeof(byte), 6);
+			TX_MSG.pPayload = new byte[6];
 					
 			TX_MSG.B_0xB5 = 0x0B5;
 			TX_MSG.B_0x62 = 0x62;
@@ -480,7 +476,7 @@ namespace G_Rays_I_solnolix
 			}
 			TYPE_UBX TX_MSG = new TYPE_UBX();
 
-			TX_MSG.pPayload = (byte[])Array.CreateInstance(typeof(byte), 20);
+			TX_MSG.pPayload = new byte[20];
 					
 			TX_MSG.B_0xB5 = 0x0B5;
 			TX_MSG.B_0x62 = 0x62;
@@ -523,7 +519,7 @@ namespace G_Rays_I_solnolix
 			short u16InProtoMask = Converter.CharToShort(this.comboBox_PS_ProtocloIn.Text[0]);
 			short u16OutProtoMask = Converter.CharToShort(this.comboBox2_PS_ProtocolOut.Text[0]);
 
-			TX_MSG.pPayload = (byte[])Array.CreateInstance(typeof(byte), 20);
+			TX_MSG.pPayload = new byte[20];
 
 			TX_MSG.B_0xB5 = 0x0B5;
 			TX_MSG.B_0x62 = 0x62;
@@ -549,7 +545,7 @@ namespace G_Rays_I_solnolix
 		private void button6_Reset_Click(object sender, System.EventArgs e)
 		{
 			TYPE_UBX TX_MSG = new TYPE_UBX();
-			TX_MSG.pPayload = (byte[])Array.CreateInstance(typeof(byte), 4);
+			TX_MSG.pPayload = new byte[4];
 					
 			TX_MSG.B_0xB5 = 0x0B5;
 			TX_MSG.B_0x62 = 0x62;
@@ -694,7 +690,7 @@ namespace G_Rays_I_solnolix
 
 			TYPE_UBX TX_MSG = new TYPE_UBX();
 
-			TX_MSG.pPayload = (byte[])Array.CreateInstance(typeof(byte), 8);
+			TX_MSG.pPayload = new byte[8];
 					
 			TX_MSG.B_0xB5 = 0x0B5;
 			TX_MSG.B_0x62 = 0x62;
@@ -904,7 +900,7 @@ namespace G_Rays_I_solnolix
 					{
 						TYPE_UBX TX_MSG = new TYPE_UBX();
 
-						TX_MSG.pPayload = (byte[])Array.CreateInstance(typeof(byte), 12);
+						TX_MSG.pPayload = new byte[12];
 					
 						TX_MSG.B_0xB5 = 0x0B5;
 						TX_MSG.B_0x62 = 0x62;
@@ -951,7 +947,7 @@ namespace G_Rays_I_solnolix
 			temp = strcmd;
 			temp = temp.Remove(0,7);
 			temp = temp.Remove(2);
-			TX_MSG.u16Lenth = (byte)StringToByte(temp);
+			TX_MSG.u16Lenth = StringToByte(temp);
 			temp = strcmd;
 			temp = temp.Remove(0,10);
 			temp = temp.Remove(2);
@@ -960,7 +956,7 @@ namespace G_Rays_I_solnolix
 			StACK_MSG_For_CMP.u8MSG_Class = TX_MSG.B_MessageClass;
 			StACK_MSG_For_CMP.u8MSG_ID = TX_MSG.B_MessageID;
 
-			TX_MSG.pPayload = (byte[])Array.CreateInstance(typeof(byte), TX_MSG.u16Lenth);
+			TX_MSG.pPayload = new byte[TX_MSG.u16Lenth];
 			for(UInt16 i = 0;  i < TX_MSG.u16Lenth;  i++)
 			{
 				if(progressBar_SaveConfig.Value != 0)

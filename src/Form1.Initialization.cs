@@ -339,7 +339,7 @@ namespace G_Rays_I_solnolix
         private string StrToByte_1Char(string str)
         {
             byte Str_ClassResult = Convert.ToByte(str, 16);
-            return (str = " 0x" + String.Format("{0:X02}", Str_ClassResult));
+            return (" 0x" + String.Format("{0:X02}", Str_ClassResult));
         }
         /// <summary>
         /// String convert to 2 char HEX
@@ -355,7 +355,7 @@ namespace G_Rays_I_solnolix
         private string StrToWord_1Char(string str)
         {
             byte Str_LenResult = byte.Parse(str);
-            return (str = " 0x" + String.Format("{0:X04}", Str_LenResult));
+            return (" 0x" + String.Format("{0:X04}", Str_LenResult));
         }
         /// <summary>
         /// String convert to 2 char HEX
@@ -363,7 +363,7 @@ namespace G_Rays_I_solnolix
         private string StrToWord_2Char(string str)
         {
             byte Str_LenResult = byte.Parse(str);
-            return (str = " 0x" + String.Format("{0:X04}", Str_LenResult));
+            return (" 0x" + String.Format("{0:X04}", Str_LenResult));
         }
         /// <summary>
         /// String convert to 3 char HEX
@@ -371,7 +371,7 @@ namespace G_Rays_I_solnolix
         private string StrToWord_3Char(string str)
         {
             UInt16 Str_LenResult = UInt16.Parse(str);
-            return (str = " 0x" + String.Format("{0:X04}", Str_LenResult));
+            return (" 0x" + String.Format("{0:X04}", Str_LenResult));
         }
         /// <summary>
         /// String convert to 4 char Hex
@@ -379,7 +379,7 @@ namespace G_Rays_I_solnolix
         private string StrToWord_4Char(string str)
         {
             UInt16 Str_LenResult = UInt16.Parse(str);
-            return (str = " 0x" + String.Format("{0:X04}", Str_LenResult));
+            return (" 0x" + String.Format("{0:X04}", Str_LenResult));
         }
 
         /// <summary>

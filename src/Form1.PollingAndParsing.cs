@@ -538,7 +538,7 @@ namespace G_Rays_I_solnolix
             byte u8CK_A = 0;
             byte u8CK_B = 0;
             
-            short s16Lenth = (short)St_InputUBX.u16Lenth;
+            short s16Lenth = St_InputUBX.u16Lenth;
             
             byte u8lenthHigh = (byte)(s16Lenth >> 8);
             byte u8lenthLow = (byte)(s16Lenth & (0xFF));
@@ -885,7 +885,7 @@ namespace G_Rays_I_solnolix
 
                    for (ushort ii = 0; ii < St_InputUBX.u16Lenth; ii++)
                    {
-                       sw.Write(string.Format(" {0:X02}", (byte)(St_InputUBX.pPayload[ii])));
+                       sw.Write(string.Format(" {0:X02}", St_InputUBX.pPayload[ii]));
                    }
 
                     sw.Write("\r\n");
@@ -979,7 +979,7 @@ namespace G_Rays_I_solnolix
 
                 for (ushort ii = 0; ii < St_InputUBX.u16Lenth; ii++)
                 {
-                    sw.Write(string.Format(" {0:X02}", (byte)(St_InputUBX.pPayload[ii])));
+                    sw.Write(string.Format(" {0:X02}", St_InputUBX.pPayload[ii]));
                 }
 
                 sw.Write("\r\n");
@@ -998,7 +998,7 @@ namespace G_Rays_I_solnolix
 
                 for (ushort ii = 0; ii < St_InputUBX.u16Lenth; ii++)
                 {
-                    sw.Write(string.Format(" {0:X02}", (byte)(St_InputUBX.pPayload[ii])));
+                    sw.Write(string.Format(" {0:X02}", St_InputUBX.pPayload[ii]));
                 }
 
                 sw.Write("\r\n");
@@ -1024,7 +1024,7 @@ namespace G_Rays_I_solnolix
 
                 for (ushort ii = 0; ii < St_InputUBX.u16Lenth; ii++)
                 {
-                    sw.Write(string.Format(" {0:X02}", (byte)(St_InputUBX.pPayload[ii])));
+                    sw.Write(string.Format(" {0:X02}", St_InputUBX.pPayload[ii]));
                 }
 
                 sw.Write("\r\n");
@@ -1046,7 +1046,7 @@ namespace G_Rays_I_solnolix
 
                 for (ushort ii = 0; ii < St_InputUBX.u16Lenth; ii++)
                 {
-                    sw.Write(string.Format(" {0:X02}", (byte)(St_InputUBX.pPayload[ii])));
+                    sw.Write(string.Format(" {0:X02}", St_InputUBX.pPayload[ii]));
                 }
 
                 sw.Write("\r\n");
@@ -1132,7 +1132,7 @@ namespace G_Rays_I_solnolix
 
                     for (ushort ii = 0; ii < St_InputUBX.u16Lenth; ii++)
                     {
-                        sw.Write(string.Format(" {0:X02}", (byte)(St_InputUBX.pPayload[ii])));
+                        sw.Write(string.Format(" {0:X02}", St_InputUBX.pPayload[ii]));
                     }
 
                     sw.Write("\r\n");

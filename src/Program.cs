@@ -584,19 +584,19 @@ namespace G_Rays_I_solnolix
             St_InputUBX.pPayload[5] = (byte)(res1 >> 8);
             St_InputUBX.pPayload[6] = (byte)(res1 >> 16);
             St_InputUBX.pPayload[7] = (byte)(res1 >> 24);
-            St_InputUBX.pPayload[8] = (byte)(useAOP);
-            St_InputUBX.pPayload[9] = (byte)(useADOP);
+            St_InputUBX.pPayload[8] = useAOP;
+            St_InputUBX.pPayload[9] = useADOP;
 
-            St_InputUBX.pPayload[10] = (byte)(minSVs);
-            St_InputUBX.pPayload[11] = (byte)(maxSVs);
-            St_InputUBX.pPayload[12] = (byte)(initialCNO);
+            St_InputUBX.pPayload[10] = minSVs;
+            St_InputUBX.pPayload[11] = maxSVs;
+            St_InputUBX.pPayload[12] = initialCNO;
 
 
-            St_InputUBX.pPayload[13] = (byte)(GPS_Enable);//GPS
-            St_InputUBX.pPayload[14] = (byte)(GAL_Enable);
-            St_InputUBX.pPayload[15] = (byte)(BDS_Enable);//Beidou
-            St_InputUBX.pPayload[16] = (byte)(QZSS_Enable);//QZSS
-            St_InputUBX.pPayload[17] = (byte)(GLO_Enable);//Rusia
+            St_InputUBX.pPayload[13] = GPS_Enable;//GPS
+            St_InputUBX.pPayload[14] = GAL_Enable;
+            St_InputUBX.pPayload[15] = BDS_Enable;//Beidou
+            St_InputUBX.pPayload[16] = QZSS_Enable;//QZSS
+            St_InputUBX.pPayload[17] = GLO_Enable;//Rusia
             St_InputUBX.pPayload[18] = (byte)(reserved_1460);
             St_InputUBX.pPayload[19] = (byte)(reserved_1460 >> 8);
             St_InputUBX.pPayload[20] = (byte)(reserved3);
@@ -673,8 +673,8 @@ namespace G_Rays_I_solnolix
             UInt32 res3 = 0;
             St_InputUBX.pPayload[0] = (byte)(mask);
             St_InputUBX.pPayload[1] = (byte)(mask >> 8);
-            St_InputUBX.pPayload[2] = (byte)(dynamicModel);
-            St_InputUBX.pPayload[3] = (byte)(fixMode);
+            St_InputUBX.pPayload[2] = dynamicModel;
+            St_InputUBX.pPayload[3] = fixMode;
             St_InputUBX.pPayload[4] = (byte)(fixedAlt);
             St_InputUBX.pPayload[5] = (byte)(fixedAlt >> 8);
             St_InputUBX.pPayload[6] = (byte)(fixedAlt >> 16);
@@ -683,8 +683,8 @@ namespace G_Rays_I_solnolix
             St_InputUBX.pPayload[9] = (byte)(fixedAltVar >> 8);
             St_InputUBX.pPayload[10] = (byte)(fixedAltVar >> 16);
             St_InputUBX.pPayload[11] = (byte)(fixedAltVar >> 24);
-            St_InputUBX.pPayload[12] = (byte)(minElev);
-            St_InputUBX.pPayload[13] = (byte)(drLimit);
+            St_InputUBX.pPayload[12] = minElev;
+            St_InputUBX.pPayload[13] = drLimit;
             St_InputUBX.pPayload[14] = (byte)(pDOP);
             St_InputUBX.pPayload[15] = (byte)(pDOP >> 8);
             St_InputUBX.pPayload[16] = (byte)(tDOP);
@@ -693,8 +693,8 @@ namespace G_Rays_I_solnolix
             St_InputUBX.pPayload[19] = (byte)(pAcc >> 8);
             St_InputUBX.pPayload[20] = (byte)(tAcc);
             St_InputUBX.pPayload[21] = (byte)(tAcc >> 8);
-            St_InputUBX.pPayload[22] = (byte)(staticHoldThresh);
-            St_InputUBX.pPayload[23] = (byte)(dgpsTimeout);
+            St_InputUBX.pPayload[22] = staticHoldThresh;
+            St_InputUBX.pPayload[23] = dgpsTimeout;
             St_InputUBX.pPayload[24] = (byte)(res1);
             St_InputUBX.pPayload[25] = (byte)(res1 >> 8);
             St_InputUBX.pPayload[26] = (byte)(res1 >> 16);
@@ -716,7 +716,6 @@ namespace G_Rays_I_solnolix
         {
             int linecount = 0;
             string ConfigurationDataFilePath = AppPath + "GARSARA-302(USB)-2008_10_13_NAVX5.txt";
-            string N5ofPath = ConfigurationDataFilePath;
 
             // Serial port and file path error checking 
             if (serialPort1.IsOpen == false)
@@ -724,16 +723,16 @@ namespace G_Rays_I_solnolix
                 System.Windows.Forms.MessageBox.Show("Comport error!!", "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                 return;
             }
-            if (N5ofPath.Length == 0 || !System.IO.File.Exists(N5ofPath))
+            if (ConfigurationDataFilePath.Length == 0 || !System.IO.File.Exists(ConfigurationDataFilePath))
             {
                 System.Windows.Forms.MessageBox.Show("Open file error!!", "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                 return;
             }
 
             //清除Flash
-            UInt16 mask = UInt16.Parse("1000");
-            UInt16 CmdAck = UInt16.Parse("1");
-            UInt16 CmdWithAck = UInt16.Parse("0");
+            UInt16 mask = 1000;
+            UInt16 CmdAck = 1;
+            UInt16 CmdWithAck = 0;
 
             TYPE_UBX St_InputUBX = new TYPE_UBX();
             St_InputUBX.pPayload = new byte[0x06];
@@ -752,7 +751,7 @@ namespace G_Rays_I_solnolix
 
             Send_UBX_CMD(St_InputUBX.B_0xB5, St_InputUBX.B_0x62, St_InputUBX.B_MessageClass, St_InputUBX.B_MessageID, St_InputUBX.u16Lenth, St_InputUBX.pPayload, out St_InputUBX.CK_A, out St_InputUBX.CK_B);
 
-            fs = new System.IO.FileStream(N5ofPath, System.IO.FileMode.Open);
+            fs = new System.IO.FileStream(ConfigurationDataFilePath, System.IO.FileMode.Open);
             for (int i = 0; i < fs.Length; i++)
             {
                 if ((byte)fs.ReadByte() == 0x0A)
@@ -802,8 +801,7 @@ public class PortSettingConverter
     //use interger to save the ascii
     public int TextToInt(string str)
     {
-        int i = int.Parse(str);
-        return i;
+        return int.Parse(str);
     }
 
     //use short int to save the ascii

@@ -66,7 +66,7 @@ namespace G_Rays_I_solnolix
             TimeAccurancyMask2Byte += St_InputUBX.pPayload[21] << 8;
             textBox_TAccurancyMask.Text = TimeAccurancyMask2Byte.ToString();
 
-            StaticHoldThreshold = (double)St_InputUBX.pPayload[22];
+            StaticHoldThreshold = St_InputUBX.pPayload[22];
             StaticHoldThreshold /= 100;
             textBox＿StaticHoldThreshold.Text = StaticHoldThreshold.ToString( "f2" );
         }

@@ -28,8 +28,6 @@ namespace G_Rays_I_solnolix
 
             if ( St_InputUBX.u16Lenth == 20 )
             {
-                Time4Bytes = 0;
-
                 Time4Bytes = St_InputUBX.pPayload[0];
                 Time4Bytes |= St_InputUBX.pPayload[1] << 8;
                 Time4Bytes |= St_InputUBX.pPayload[2] << 16;
