@@ -45,22 +45,22 @@ namespace G_Rays_I_solnolix
                     }
                     if (tabControl1_PageConrtorAll.SelectedTab == SBAS)
                     {
-                        pollingFunction(6, 22);
+                        pollingFunction(UBX_CLASS_CFG, UBX_ID_CFG_SBAS);
 
                     }
                     else if (tabControl1_PageConrtorAll.SelectedTab == UpdateRate)
                     {
-                        pollingFunction(6, 8);
-                        pollingFunction(6, 7);
+                        pollingFunction(UBX_CLASS_CFG, UBX_ID_CFG_RATE);
+                        pollingFunction(UBX_CLASS_CFG, UBX_ID_CFG_TP);
                     }
                     else if (tabControl1_PageConrtorAll.SelectedTab == NAV2Configuration)
                     {
-                        pollingFunction(6, 35);
-                        pollingFunction(6, 36);
+                        pollingFunction(UBX_CLASS_CFG, UBX_ID_CFG_NAVX5);
+                        pollingFunction(UBX_CLASS_CFG, UBX_ID_CFG_NAV5);
                     }
                     else
                     {
-                        pollingFunction(6, 7);
+                        pollingFunction(UBX_CLASS_CFG, UBX_ID_CFG_TP);
                     }
                 }
             }

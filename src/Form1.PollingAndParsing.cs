@@ -498,28 +498,28 @@ namespace G_Rays_I_solnolix
             
             switch (St_InputUBX.B_MessageClass)
             {
-            case 0x01:  
+            case UBX_CLASS_NAV:  
                 function_UBX_CLASS_NAV(St_InputUBX);            
                 break;
-            case 0x02:  
+            case UBX_CLASS_RXM:  
                 function_UBX_CLASS_RXM( St_InputUBX);
                 break;
-            case 0x04:  
+            case UBX_CLASS_INF:  
                 function_UBX_CLASS_INF( St_InputUBX);
                 break;
-            case 0x05:  
+            case UBX_CLASS_ACK:  
                 function_UBX_CLASS_ACK( St_InputUBX);                
                 break;
-            case 0x06:  
+            case UBX_CLASS_CFG:  
                 function_UBX_CLASS_CFG( St_InputUBX);       
                 break;
-            case 0x09:  
+            case UBX_CLASS_UPD:  
                 function_UBX_CLASS_UPD( St_InputUBX);
                 break;
-            case 0x0A:  
+            case UBX_CLASS_MON:  
                 function_UBX_CLASS_MON( St_InputUBX);
                 break;
-            case 0x0B:  
+            case UBX_CLASS_AID:  
                 function_UBX_CLASS_AID ( St_InputUBX);
                 break;
             case 0x07:  
@@ -712,7 +712,7 @@ namespace G_Rays_I_solnolix
             u8MSG_Class = St_InputUBX.pPayload[ 0 ];
             u8MSG_ID = St_InputUBX.pPayload[ 1 ];
             
-            if( ( u8MSG_Class == 6) && ( u8MSG_ID== 9 ) )
+            if( ( u8MSG_Class == UBX_CLASS_CFG) && ( u8MSG_ID== UBX_ID_CFG_CFG ) )
             {
                 SaveToolStripMenuItem.Enabled = false;//discard save function
             }
