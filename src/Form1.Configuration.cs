@@ -15,12 +15,12 @@ namespace G_Rays_I_solnolix
 		{
 			TYPE_UBX TX_MSG = new TYPE_UBX();
 
-			string strOutputPeriodGGA = OutputTimeIntervalT1.Text;
-			string strOutputPeriodGLL = OutputTimeIntervalT2.Text;
-			string strOutputPeriodGSA = OutputTimeIntervalT3.Text;
+			string strOutputPeriodUART1 = OutputTimeIntervalT1.Text;
+			string strOutputPeriodUART2 = OutputTimeIntervalT2.Text;
+			string strOutputPeriodUSB = OutputTimeIntervalT3.Text;
 
 			byte b_CheckRate;
-			if(!byte.TryParse(strOutputPeriodGGA, out b_CheckRate) || !byte.TryParse(strOutputPeriodGLL, out b_CheckRate) || !byte.TryParse(strOutputPeriodGSA, out b_CheckRate))
+			if(!byte.TryParse(strOutputPeriodUART1, out b_CheckRate) || !byte.TryParse(strOutputPeriodUART2, out b_CheckRate) || !byte.TryParse(strOutputPeriodUSB, out b_CheckRate))
 			{
 				 System.Windows.Forms.MessageBox.Show( "NMEA OutPut interval must enter", "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
 				return;
@@ -35,12 +35,12 @@ namespace G_Rays_I_solnolix
 			byte b_i2CSlaveAddress = 0x00;
 			byte NMEA_Class = 0xF0;
 			byte NMEA_ID = 0;
-			byte b_TRateGGA = 0;
-			byte b_TRateGLL = 0;
-			byte b_TRateGSA = 0;
+			byte b_TRateUART1 = 0;
+			byte b_TRateUART2 = 0;
+			byte b_TRateUSB = 0;
 			byte b_NOT_USE = 0x00;
 			if(!OutputTimeIntervalT2.Visible)
-				b_TRateGLL = 0;
+				b_TRateUART2 = 0;
 
 			for( int l2 = 0; l2 < this.listBox1_NMEASentence.Items.Count; l2++ ) 
 			{
@@ -55,11 +55,11 @@ namespace G_Rays_I_solnolix
 					NMEA_Class = Convert.ToByte (itemtemp_Class, 16);
 					NMEA_ID = Convert.ToByte (itemtemp_ID, 16);
 					
-					b_TRateGGA = byte.Parse(OutputTimeIntervalT1.Text);
+					b_TRateUART1 = byte.Parse(OutputTimeIntervalT1.Text);
 
 					if(OutputTimeIntervalT2.Visible)
-						b_TRateGLL = byte.Parse(OutputTimeIntervalT2.Text);
-					b_TRateGSA = byte.Parse(OutputTimeIntervalT3.Text);
+						b_TRateUART2 = byte.Parse(OutputTimeIntervalT2.Text);
+					b_TRateUSB = byte.Parse(OutputTimeIntervalT3.Text);
 
 					TX_MSG.pPayload = new byte[8];
 					
@@ -71,9 +71,9 @@ namespace G_Rays_I_solnolix
 					TX_MSG.pPayload[0] = NMEA_Class;
 					TX_MSG.pPayload[1] = NMEA_ID;
 					TX_MSG.pPayload[2] = b_i2CSlaveAddress;
-					TX_MSG.pPayload[3] = b_TRateGGA;
-					TX_MSG.pPayload[4] = b_TRateGLL;
-					TX_MSG.pPayload[5] = b_TRateGSA;
+					TX_MSG.pPayload[3] = b_TRateUART1;
+					TX_MSG.pPayload[4] = b_TRateUART2;
+					TX_MSG.pPayload[5] = b_TRateUSB;
 					TX_MSG.pPayload[6] = b_NOT_USE;
 					if(NMEA_Class == 0xf0 && (NMEA_ID == 0 || NMEA_ID == 1 || NMEA_ID == 2 || NMEA_ID == 3 || NMEA_ID == 4 || NMEA_ID == 5))
 						TX_MSG.pPayload[7] = 0x01;
@@ -579,7 +579,7 @@ namespace G_Rays_I_solnolix
 		{
 			byte b_SBASmode = 0;
 			byte b_Service = 0;
-			byte b_r16Channels;
+			byte b_SearchChannels;
 			byte[] pPayload = new byte[4];
 			int l;
 
@@ -600,9 +600,9 @@ namespace G_Rays_I_solnolix
 			if(this.checkBox3_Service3.Checked)
 				b_Service += 0x04;					
 
-			b_r16Channels = byte.Parse(this.comboBox1＿SearchCH.Text); 
-			if(b_r16Channels > 3)
-				b_r16Channels = 0x01;//default 1 channel for SBAS search
+			b_SearchChannels = byte.Parse(this.comboBox1＿SearchCH.Text); 
+			if(b_SearchChannels > 3)
+				b_SearchChannels = 0x01;//default 1 channel for SBAS search
 
 			#region  SV selections
 			if(this.radioButton_PRNAutoScan.Checked)
@@ -699,7 +699,7 @@ namespace G_Rays_I_solnolix
 			TX_MSG.u16Lenth = 0x08;
 			TX_MSG.pPayload[0] = b_SBASmode;
 			TX_MSG.pPayload[1] = b_Service;
-			TX_MSG.pPayload[2] = b_r16Channels;
+			TX_MSG.pPayload[2] = b_SearchChannels;
 			TX_MSG.pPayload[3] = 0x00;
 			TX_MSG.pPayload[4] = pPayload[0];
 			TX_MSG.pPayload[5] = pPayload[1];
@@ -907,12 +907,12 @@ namespace G_Rays_I_solnolix
 						TX_MSG.B_MessageClass = 0x06;
 						TX_MSG.B_MessageID = 0x09;
 						TX_MSG.u16Lenth = 12;
-						for(int lloo = 0; lloo < 12; lloo++)
+						for(int i = 0; i < 12; i++)
 						{
-							byte BasTemp = 0;
-							if(lloo > 3 && lloo < 8)
-								BasTemp = 0xff;
-							TX_MSG.pPayload[lloo] = BasTemp;
+							byte tempByte = 0;
+							if(i > 3 && i < 8)
+								tempByte = 0xff;
+							TX_MSG.pPayload[i] = tempByte;
 						}
 						Send_UBX_CMD(TX_MSG.B_0xB5,TX_MSG.B_0x62,TX_MSG.B_MessageClass, TX_MSG.B_MessageID,TX_MSG.u16Lenth,TX_MSG.pPayload,out TX_MSG.CK_A, out TX_MSG.CK_B);
 					}
