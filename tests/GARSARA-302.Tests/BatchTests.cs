@@ -14,7 +14,7 @@ namespace GARSARA302.Tests
         }
 
         [Fact]
-        public void J11_AFileIsSentLineByLineThenSavedToTheReceiver()
+        public void AFileIsSentLineByLineThenSavedToTheReceiver()
         {
             using (Bench bench = new Bench())
             {
@@ -41,7 +41,7 @@ namespace GARSARA302.Tests
         }
 
         [Fact]
-        public void J11_PortClosedOrNoFileWarns()
+        public void PortClosedOrNoFileWarns()
         {
             using (Bench bench = new Bench())
             {
@@ -69,7 +69,7 @@ namespace GARSARA302.Tests
         }
 
         [Fact]
-        public void J12_TheReceiversConfigurationIsSavedToAFileThatRestoresIt()
+        public void TheReceiversConfigurationIsSavedToAFileThatRestoresIt()
         {
             using (Bench bench = new Bench())
             {
@@ -102,7 +102,7 @@ namespace GARSARA302.Tests
         }
 
         [Fact]
-        public void J12_APollThatIsOnlyAcknowledgedTimesOutAndClosesTheFile()
+        public void APollThatIsOnlyAcknowledgedTimesOutAndClosesTheFile()
         {
             using (Bench bench = new Bench())
             {
@@ -120,7 +120,7 @@ namespace GARSARA302.Tests
         }
 
         [Fact]
-        public void J13_RevertToDefaultSendsTheShippedFile()
+        public void RevertToDefaultSendsTheShippedFile()
         {
             using (Bench bench = new Bench())
             {
@@ -134,7 +134,7 @@ namespace GARSARA302.Tests
         }
 
         [Fact]
-        public void J14_SaveConfigurationWritesTheReceiversFlash()
+        public void SaveConfigurationWritesTheReceiversFlash()
         {
             using (Bench bench = new Bench())
             {
@@ -148,7 +148,7 @@ namespace GARSARA302.Tests
         }
 
         [Fact]
-        public void J17_AboutBoxAndTheShippedHelpPage()
+        public void AboutBoxAndTheShippedHelpPage()
         {
             using (Bench bench = new Bench(connect: false))
             {

@@ -12,7 +12,7 @@ namespace GARSARA302.Tests
         }
 
         [Fact]
-        public void J4_OutputIntervalOfASentenceIsSent()
+        public void OutputIntervalOfASentenceIsSent()
         {
             using (Bench bench = new Bench())
             {
@@ -26,7 +26,7 @@ namespace GARSARA302.Tests
         }
 
         [Fact]
-        public void J4_EmptyIntervalOrNoSentenceWarnsAndSendsNothing()
+        public void EmptyIntervalOrNoSentenceWarnsAndSendsNothing()
         {
             using (Bench bench = new Bench())
             {
@@ -48,7 +48,7 @@ namespace GARSARA302.Tests
         }
 
         [Fact]
-        public void J5_PortSettingsAreSentAfterAltF10()
+        public void PortSettingsAreSentAfterAltF10()
         {
             using (Bench bench = new Bench())
             {
@@ -65,7 +65,7 @@ namespace GARSARA302.Tests
         }
 
         [Fact]
-        public void J6_UpdateRateAndMeasurementPeriodAreSentAndReadBack()
+        public void UpdateRateAndMeasurementPeriodAreSentAndReadBack()
         {
             using (Bench bench = new Bench())
             {
@@ -87,7 +87,7 @@ namespace GARSARA302.Tests
         }
 
         [Fact]
-        public void J6_BadRateOrPeriodWarnsAndSendsNothing()
+        public void BadRateOrPeriodWarnsAndSendsNothing()
         {
             using (Bench bench = new Bench())
             {
@@ -109,7 +109,7 @@ namespace GARSARA302.Tests
         }
 
         [Fact]
-        public void J7_LedTimingIsSentAndReadBack()
+        public void LedTimingIsSentAndReadBack()
         {
             using (Bench bench = new Bench())
             {
@@ -127,7 +127,7 @@ namespace GARSARA302.Tests
         }
 
         [Fact]
-        public void J7_DimLengthNotBelowThePeriodTurnsRedWarnsAndSendsNothing()
+        public void DimLengthNotBelowThePeriodTurnsRedWarnsAndSendsNothing()
         {
             using (Bench bench = new Bench())
             {
@@ -144,7 +144,7 @@ namespace GARSARA302.Tests
         }
 
         [Fact]
-        public void J8_ColdStartResetIsSent()
+        public void ColdStartResetIsSent()
         {
             using (Bench bench = new Bench())
             {
@@ -155,7 +155,7 @@ namespace GARSARA302.Tests
         }
 
         [Fact]
-        public void J9_SbasSettingsAreSentAndReadBack()
+        public void SbasSettingsAreSentAndReadBack()
         {
             using (Bench bench = new Bench())
             {
@@ -178,7 +178,7 @@ namespace GARSARA302.Tests
         }
 
         [Fact]
-        public void J9_PrnOutside120To138WarnsAndSendsNothing()
+        public void PrnOutside120To138WarnsAndSendsNothing()
         {
             using (Bench bench = new Bench())
             {
@@ -198,7 +198,7 @@ namespace GARSARA302.Tests
         }
 
         [Fact]
-        public void J10_NavigationSettingsAreSentAndReadBack()
+        public void NavigationSettingsAreSentAndReadBack()
         {
             using (Bench bench = new Bench())
             {
@@ -228,7 +228,7 @@ namespace GARSARA302.Tests
         }
 
         [Fact]
-        public void J10_AFieldOutOfRangeTurnsRedAndSendsNothing()
+        public void AFieldOutOfRangeTurnsRedAndSendsNothing()
         {
             using (Bench bench = new Bench())
             {
@@ -251,7 +251,7 @@ namespace GARSARA302.Tests
         }
 
         [Fact]
-        public void J15_DirectCommandSendsRawUbxAndAsciiLines()
+        public void DirectCommandSendsRawUbxAndAsciiLines()
         {
             using (Bench bench = new Bench())
             {
@@ -272,7 +272,7 @@ namespace GARSARA302.Tests
         }
 
         [Fact]
-        public void J15_BadPayloadTurnsRedEmptyPreviewIsNotSentLongLengthsArePreviewed()
+        public void BadPayloadTurnsRedEmptyPreviewIsNotSentLongLengthsArePreviewed()
         {
             using (Bench bench = new Bench())
             {

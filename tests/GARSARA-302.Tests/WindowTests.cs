@@ -11,7 +11,7 @@ namespace GARSARA302.Tests
     public class WindowTests
     {
         [Fact]
-        public void J1_StartOpensTheTabsInEnglishWithHiddenPartsHidden()
+        public void StartOpensTheTabsInEnglishWithHiddenPartsHidden()
         {
             using (Bench bench = new Bench(connect: false))
             {
@@ -26,7 +26,7 @@ namespace GARSARA302.Tests
         }
 
         [Fact]
-        public void J2_ConnectThenDisconnect()
+        public void ConnectThenDisconnect()
         {
             using (Bench bench = new Bench())
             {
@@ -39,7 +39,7 @@ namespace GARSARA302.Tests
         }
 
         [Fact]
-        public void J2_APortThatCannotOpenGivesAMessageAndStaysClosed()
+        public void APortThatCannotOpenGivesAMessageAndStaysClosed()
         {
             using (Bench bench = new Bench(connect: false))
             {
@@ -53,7 +53,7 @@ namespace GARSARA302.Tests
         }
 
         [Fact]
-        public void J3_SelectingATabReadsTheReceiversSettingsBack()
+        public void SelectingATabReadsTheReceiversSettingsBack()
         {
             using (Bench bench = new Bench())
             {
@@ -80,7 +80,7 @@ namespace GARSARA302.Tests
         }
 
         [Fact]
-        public void J16_LanguageSwitchesEveryText()
+        public void LanguageSwitchesEveryText()
         {
             using (Bench bench = new Bench(connect: false))
             {
@@ -97,7 +97,7 @@ namespace GARSARA302.Tests
         }
 
         [Fact]
-        public void J18_PortBaudLanguageAndFileAreKeptAcrossRuns()
+        public void PortBaudLanguageAndFileAreKeptAcrossRuns()
         {
             using (Bench bench = new Bench(connect: false))
             {
